@@ -33,6 +33,7 @@ namespace appSistemas
             configuracion.formHijosMultiInstancia = Properties.Settings.Default.formHijosMultiInstancia;
             configuracion.tecnicoActual = Properties.Settings.Default.tecnicoActual;
             configuracion.datAQCC = Properties.Settings.Default.AQCCConnection;
+            configuracion.datINTRACOMM = Properties.Settings.Default.IntracommConnection;
 
             // The sub-objects are created only when absent, so an existing instance keeps any
             // fields not overwritten below.

@@ -1,0 +1,11 @@
+namespace appSistemas
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            clsConfigEvents.ReadConfig();
+        }
+    }
+}
