@@ -1,7 +1,6 @@
 using appSistemas.CustomClass;
 using appSistemas.Formularios.AD;
 using appSistemas.Formularios.Bases;
-using appSistemas.Formularios.Gerentes;
 using appSistemas.Formularios.MDaemon;
 using appSistemas.Properties;
 using Configuracion;

@@ -2,14 +2,9 @@ using appSistemas.Formularios.Bases;
 using appSistemas.CustomClass;
 using Datos.DTOs.AQCC;
 using Syncfusion.WinForms.GridCommon.ScrollAxis;
-using Syncfusion.WinForms.DataGrid.Styles;
 using System.Drawing;
-using Datos.reposCYRERIA.AQCC;
 using System.Windows.Forms;
-using Datos.reposCYRERIA.CYRERIA;
-using Datos.reposCYRERIA.SedeElectronica;
 using System;
-using Datos.Entidades.Mod_SedeElectronica;
 
 namespace appSistemas.Formularios {
     public partial class frmCambiosUsuarios : frmBaseModal {

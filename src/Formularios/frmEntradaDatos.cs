@@ -6,11 +6,7 @@ using appSistemas.CustomClass;
 using appSistemas.Formularios.Bases;
 using Configuracion;
 using Datos;
-using Datos.Services;
-using Datos.Services.Interfaces;
-using Datos.ViewModel;
 using Microsoft.Extensions.DependencyInjection;
-using Syncfusion.WinForms.Input.Enums;
 
 namespace appSistemas.Formularios {
     public class frmEntradaDatos : frmBaseModal

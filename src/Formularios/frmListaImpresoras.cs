@@ -1,7 +1,5 @@
-using Datos.DataModels;
 using Datos.DTOs.Informatica;
 using Datos.Servicios.Informatica;
-using Mapster;
 using Microsoft.Extensions.DependencyInjection;
 using Syncfusion.WinForms.DataGrid;
 using Syncfusion.WinForms.DataGrid.Events;
@@ -9,7 +7,6 @@ using System.Drawing.Drawing2D;
 using Tulpep.NotificationWindow;
 using System.Drawing.Text;
 using Syncfusion.XlsIO;
-using appSistemas.Extensiones;
 using Syncfusion.WinForms.DataGrid.Enums;
 
 namespace appSistemas.Formularios

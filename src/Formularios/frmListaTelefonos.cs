@@ -4,11 +4,9 @@ using Configuracion;
 using Datos.DTOs.Informatica;
 using Datos.Servicios.Informatica;
 using Microsoft.Extensions.DependencyInjection;
-using Syncfusion.Windows.Shared;
 using Syncfusion.WinForms.DataGrid;
 using Syncfusion.WinForms.DataGrid.Enums;
 using Syncfusion.WinForms.DataGrid.Events;
-using Syncfusion.WinForms.DataGrid.Helper;
 using System.Collections.ObjectModel;
 
 namespace appSistemas.Formularios

@@ -8,14 +8,11 @@ using Datos.DTOs.Informatica;
 using Datos.Servicios.AQCC;
 using Datos.Servicios.Informatica;
 using log4net;
-using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Syncfusion.WinForms.DataGrid;
 using Syncfusion.WinForms.DataGrid.Enums;
 using Syncfusion.WinForms.DataGrid.Events;
 using Syncfusion.WinForms.DataGrid.Interactivity;
-using Syncfusion.WinForms.DataGrid.Renderers;
-using Syncfusion.WinForms.DataGrid.Styles;
 using System.Collections.ObjectModel;
 
 namespace appSistemas.Formularios
@@ -516,7 +513,7 @@ namespace appSistemas.Formularios
         private void loadColumns()
         {
             // Cambiar Fondo Columnas 
-            sfDgListaUsuarios.Style.HeaderStyle.BackColor = Color.MenuHighlight;
+            sfDgListaUsuarios.Style.HeaderStyle.BackColor = SystemColors.MenuHighlight;
             sfDgListaUsuarios.Style.HeaderStyle.TextColor = Color.White;
             sfDgListaUsuarios.Style.HeaderStyle.Font.FontStyle = FontStyle.Bold;
             //

@@ -3,7 +3,6 @@ using appSistemas.Formularios.Bases;
 using appSistemas.Properties;
 using Configuracion;
 using Datos.DTOs.Informatica;
-using Datos.Entidades;
 using Datos.Servicios.Informatica;
 using log4net;
 using Microsoft.Extensions.DependencyInjection;

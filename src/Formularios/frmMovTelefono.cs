@@ -9,9 +9,6 @@ using Syncfusion.WinForms.DataGrid;
 using Syncfusion.WinForms.DataGrid.Enums;
 using Syncfusion.WinForms.DataGrid.Events;
 using Syncfusion.WinForms.DataGrid.Interactivity;
-using Syncfusion.WinForms.DataGrid.Renderers;
-using Syncfusion.WinForms.Input.Enums;
-using Syncfusion.WinForms.Input.Events;
 using Syncfusion.WinForms.ListView;
 using System.ComponentModel;
 using System.Drawing;
@@ -375,7 +372,7 @@ namespace appSistemas.Formularios
 
                 // TipoMovimiento is stored as the enum name text. Parse throws if the text is not
                 // a name, and the catch below shows that error in a popup.
-                switch (Enum.Parse<enmTiposMovimiento>(movActual.TipoMovimiento))
+                switch ((enmTiposMovimiento)Enum.Parse(typeof(enmTiposMovimiento), movActual.TipoMovimiento))
                 {
                     case enmTiposMovimiento.Entrega:
                         // For a delivery a user must be set. A nullable with no value gives an
@@ -420,7 +417,7 @@ namespace appSistemas.Formularios
             // return, the user is taken from the movement marked active, so the return is recorded
             // against whoever currently holds the phone. Nothing is filled in when that movement
             // has no user.
-            switch (Enum.Parse<enmTiposMovimiento>(cboTipoMov.Text))
+            switch ((enmTiposMovimiento)Enum.Parse(typeof(enmTiposMovimiento), cboTipoMov.Text))
             {
                 case enmTiposMovimiento.Devolucion:
                     var entrega = lMov.FirstOrDefault(m => m.activo == true);

@@ -36,7 +36,7 @@ namespace appSistemas.Formularios
         private async Task getData()
         {
             // Only active users are fetched; the token from source lets the query be cancelled.
-            lUsu = await consultasInformatica.GetAllUsuariosAsync(incluyeBaja: false, source.Token);
+            lUsu = await consultasInformatica.GetAllUsuariosAsync(isBajas: false, source.Token);
             sfDgLista.DataSource = lUsu;
             sfDgLista.Refresh();
         }

@@ -2,7 +2,6 @@ using appSistemas.CustomClass;
 using appSistemas.Formularios.Bases;
 using Configuracion;
 using Datos;
-using Datos.DBContext;
 using Datos.DTOs.Informatica;
 using Datos.Servicios;
 using Datos.Servicios.Informatica;

@@ -8,7 +8,6 @@ using Datos.DTOs.Informatica;
 using Datos.Servicios.Informatica;
 using log4net;
 using MDaemon.Funciones;
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Syncfusion.WinForms.Controls;
 using Syncfusion.WinForms.ListView.Enums;

@@ -215,5 +215,32 @@ namespace appSistemas.Properties {
                 return ((string)(this["IntracommConnection"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"LDAP://127.0.0.1:389/ou=usuarios,dc=sistemas,dc=local")]
+        public string ADPath {
+            get {
+                return ((string)(this["ADPath"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"cn=admin,dc=sistemas,dc=local")]
+        public string ADUser {
+            get {
+                return ((string)(this["ADUser"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"admin")]
+        public string ADPass {
+            get {
+                return ((string)(this["ADPass"]));
+            }
+        }
     }
 }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.Windows.Forms;
 using Syncfusion.WinForms.Input;
-using Syncfusion.WinForms.Input.Enums;
 using Syncfusion.WinForms.DataGrid.Events;
 using Syncfusion.WinForms.DataGrid;
 using Syncfusion.WinForms.DataGrid.Interactivity;

@@ -142,7 +142,7 @@ namespace appSistemas.Formularios.MDaemon
             this.tbcMDaemon.TabIndex = 2;
             this.tbcMDaemon.Tag = "tab";
             this.tbcMDaemon.SelectedIndexChanged += new System.EventHandler(this.tbcMDaemon_SelectedIndexChanged);
-            this.tbcMDaemon.Enter += new System.EventHandler(this.tbMigracion_Enter);
+            this.tbReenvios.Enter += new System.EventHandler(this.tbReenvios_Enter);
             // 
             // tbUserDetail
             // 

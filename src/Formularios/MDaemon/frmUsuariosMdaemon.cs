@@ -6,8 +6,6 @@ using Datos.Servicios.Intracomm;
 using Microsoft.Extensions.DependencyInjection;
 using Syncfusion.WinForms.DataGrid;
 using Syncfusion.WinForms.DataGrid.Enums;
-using Syncfusion.WinForms.DataGrid.Renderers;
-using Syncfusion.WinForms.DataGrid.Styles;
 using Syncfusion.WinForms.Input;
 using Syncfusion.WinForms.ListView;
 using Syncfusion.WinForms.ListView.Enums;

@@ -1,0 +1,171 @@
+using Configuracion;
+using Dapper;
+using Datos;
+using Datos.DTOs.Informatica;
+using Datos.Servicios;
+using Datos.Servicios.AQCC;
+using Datos.Servicios.Informatica;
+using log4net;
+using Microsoft.Extensions.DependencyInjection;
+using MySqlConnector;
+
+namespace appSistemas.Tests
+{
+    /// <summary>
+    /// The data layer against the MariaDB that scripts/services.sh loads. Each test adds its own rows
+    /// (names made unique) and removes them.
+    /// </summary>
+    [Collection("db")]
+    public class DatosTests
+    {
+        private readonly IServiceProvider servicios = crearServicios();
+        private readonly string marca = "test-" + Guid.NewGuid().ToString("N");
+        private IConsultasInformatica ci => servicios.GetService<IConsultasInformatica>();
+
+        private static IServiceProvider crearServicios()
+        {
+            clsConfigEvents.ReadConfig();
+            return new ServiceCollection()
+                .AddSingleton<ILog>(LogManager.GetLogger(typeof(DatosTests)))
+                .AddTransient<IConsultasInformatica, ConsultasInformatica>()
+                .AddTransient<IConsultasAQCC, ConsultasAQCC>()
+                .AddSingleton<cacheMng>()
+                .BuildServiceProvider();
+        }
+
+        /// <summary>Removes the rows tagged with this test's mark (its users, computers, brands).</summary>
+        private void limpiar()
+        {
+            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            cn.Execute(@"DELETE m FROM movordenador m JOIN ordenadores o ON o.Id = m.Ordenador WHERE o.NSerie = @marca;
+                DELETE FROM ordenadores WHERE NSerie = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@marca, '%');
+                DELETE FROM modelos WHERE Modelo = @marca; DELETE FROM marcas WHERE Marca = @marca;", new { marca });
+        }
+
+        private async Task<dtoUsuarios> nuevoUsuario(string sufijo, int estado)
+        {
+            var u = new dtoUsuarios { Nombre = marca + sufijo, CodEmpleado = "T" + sufijo, Estado = estado, Localizacion = 5 };
+            Assert.True(await ci.SaveUsuarioAsync(u));
+            return u;
+        }
+
+        [Fact]
+        public async Task Users_list_leaves_out_bajas_unless_asked()
+        {
+            try
+            {
+                var alta = await nuevoUsuario("-alta", 1);
+                var baja = await nuevoUsuario("-baja", 9);
+
+                var sinBajas = await ci.GetAllUsuariosAsync(false, CancellationToken.None);
+                var conBajas = await ci.GetAllUsuariosAsync(isBajas: true, CancellationToken.None);
+
+                Assert.Contains(sinBajas, u => u.Id == alta.Id && u.EstadoNavigation.Estado == "Alta");
+                Assert.DoesNotContain(sinBajas, u => u.Id == baja.Id);
+                Assert.Contains(conBajas, u => u.Id == baja.Id && u.EstadoNavigation.Estado == "Baja");
+            }
+            finally { limpiar(); }
+        }
+
+        [Fact]
+        public async Task Save_inserts_when_Id_is_0_then_updates()
+        {
+            try
+            {
+                var u = await nuevoUsuario("-1", 1);
+                Assert.True(u.Id > 0);
+
+                u.Nombre = marca + "-2";
+                u.Departamento = 1;
+                Assert.True(await ci.SaveUsuarioAsync(u));
+
+                var leido = await ci.GetUsuarioAsync(u.Id, CancellationToken.None);
+                Assert.Equal(marca + "-2", leido.Nombre);
+                Assert.Equal("INF", leido.DepartamentoNavigation.CodDepartamento);
+                Assert.Equal("Sin asignar", leido.LocalizacionNavigation.Localizacion);
+                Assert.Equal(DateTime.Today, leido.FechaUltAct);
+            }
+            finally { limpiar(); }
+        }
+
+        [Fact]
+        public async Task New_movement_replaces_the_active_one()
+        {
+            try
+            {
+                var usuario = await nuevoUsuario("-mov", 1);
+                var m = new dtoMarcas { Marca = marca, ordenador = true };
+                await ci.SaveMarcaAsync(m);
+                var mo = new dtoModelos { IdMarca = m.Id, Modelo = marca, ordenador = true };
+                await ci.SaveModeloAsync(mo);
+                var pc = new dtoOrdenadores { NSerie = marca, TipoOrdenador = 1, Marca = m.Id, Modelo = mo.Id };
+                await ci.SaveOrdenadorAsync(pc);
+
+                var entrega = new dtoMovOrdenador { Fecha = DateTime.Today, TipoMovimiento = "Entrega", Usuario = usuario.Id, CodOrdenador = "PC-1" };
+                await ci.createNewMovOrdenadorAsync(pc, entrega);
+                Assert.Equal(entrega.Id, (await ci.GetActiveMovOrdenadorUserAsync(usuario.Id, CancellationToken.None)).Id);
+
+                var baja = new dtoMovOrdenador { Fecha = DateTime.Today, TipoMovimiento = "Baja", CodOrdenador = "BAJA" };
+                await ci.createNewMovOrdenadorAsync(pc, baja);
+
+                var activo = await ci.GetActiveMovOrdenadorAsync(pc.Id, CancellationToken.None);
+                Assert.Equal(baja.Id, activo.Id);
+                Assert.Null(await ci.GetActiveMovOrdenadorUserAsync(usuario.Id, CancellationToken.None));
+                var movs = await ci.GetMovOrdenadorAsync(pc.Id, CancellationToken.None);
+                Assert.Equal(new[] { true, false }, movs.Select(x => x.activo));
+                Assert.Equal(usuario.Nombre, movs.Last().UsuarioNavigation.Nombre);
+                var leido = await ci.GetOrdenadorAsync(pc.Id, CancellationToken.None);
+                Assert.True(leido.Baja);
+                Assert.Equal("BAJA", leido.CodOrdenador);
+                Assert.Equal(marca, leido.ModeloNavigation.Modelo);
+                Assert.Single(leido.MovOrdenador, x => x.activo);
+            }
+            finally { limpiar(); }
+        }
+
+        [Fact]
+        public async Task Delete_of_a_missing_id_returns_false()
+        {
+            Assert.False(await ci.DeleteMarcaAsync(-1));
+            Assert.False(await ci.DeleteModeloAsync(-1));
+            Assert.False(await ci.DeleteOrdenadorAsync(-1));
+            Assert.False(await ci.DeleteTelefonoAsync(-1));
+            Assert.False(await ci.DeleteEnvioAsync(-1));
+            Assert.False(await ci.DeleteImpresoraAsync(-1));
+        }
+
+        [Fact]
+        public async Task AQCC_returns_the_hires_and_leavers_since_a_date()
+        {
+            using var cn = new MySqlConnection(configuracion.datAQCC);
+            var (alta, baja, vieja) = ("A" + marca.Substring(5, 12), "B" + marca.Substring(5, 12), "V" + marca.Substring(5, 12));
+            try
+            {
+                cn.Execute(@"INSERT INTO V_SIS_USUARIOS (CODIGO, NOMBRE, MAIL, ALTA, BAJA, ACTIVO) VALUES
+                    (@alta, @alta, @alta, DATE_SUB(CURDATE(), INTERVAL 3 DAY), NULL, 1),
+                    (@baja, @baja, @baja, DATE_SUB(CURDATE(), INTERVAL 900 DAY), DATE_SUB(CURDATE(), INTERVAL 3 DAY), 0),
+                    (@vieja, @vieja, @vieja, DATE_SUB(CURDATE(), INTERVAL 400 DAY), DATE_SUB(CURDATE(), INTERVAL 300 DAY), 0)", new { alta, baja, vieja });
+
+                var filas = await servicios.GetService<IConsultasAQCC>().getUsersFromAQCC(DateTime.Now.AddMonths(-3), CancellationToken.None);
+
+                Assert.Contains(filas, f => f.CODIGO == alta && f.ACTIVO);
+                Assert.Contains(filas, f => f.CODIGO == baja && !f.ACTIVO);
+                Assert.DoesNotContain(filas, f => f.CODIGO == vieja);
+            }
+            finally { cn.Execute("DELETE FROM V_SIS_USUARIOS WHERE CODIGO IN (@alta, @baja, @vieja)", new { alta, baja, vieja }); }
+        }
+
+        [Fact]
+        public async Task Start_load_fills_every_lookup_of_the_cache()
+        {
+            await servicios.GetService<cacheMng>().getCacheAll();
+
+            Assert.Contains(cache.clEstados, e => e.Id == 9);
+            Assert.Contains(cache.clTiposTelefono, t => t.TipoTelefono == "WIFI");
+            Assert.Contains(cache.clCentros, c => c.IdprovinciaNavigation.Provincia != null);
+            Assert.All(new IEnumerable<object>[] { cache.clTiposOrdenador, cache.clDepartamentos, cache.clZonas, cache.clTiposUsuario, cache.clTiposFV }, Assert.NotEmpty);
+            Assert.NotNull(cache.clMarcas);
+            Assert.NotNull(cache.clModelos);
+        }
+    }
+}
