@@ -1,9 +1,13 @@
 using appSistemas;
+using appSistemas.CustomClass;
+using appSistemas.Formularios;
+using appSistemas.Formularios.AD;
 using appSistemas.Properties;
 using Configuracion;
 
 namespace appSistemas.Tests
 {
+    [Collection("db")]
     public class ConfiguracionTests
     {
         [Fact]
@@ -46,6 +50,52 @@ namespace appSistemas.Tests
                 settings.Save();
                 clsConfigEvents.ReadConfig();
             }
+        }
+
+        [Fact]
+        public void The_configuration_dialog_saves_what_it_edits_in_the_settings()
+        {
+            var settings = Settings.Default;
+            clsConfigEvents.ReadConfig();
+            var (tecnico, usuario, color) = (settings.tecnicoActual, settings.MDUser, settings.colorCabEditar);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var frm = new frmConfiguracion();
+                    frm.Show();
+                    Ui.Campo<NumericUpDown>(frm, "numTecnico").Value = 2;
+                    Ui.Campo<TextBox>(frm, "txtMDUser").Text = "soporte@sistemas.local";
+                    Ui.Campo<Panel>(frm, "pnlColorEdit").BackColor = Color.Purple;
+                    Ui.Campo<Button>(frm, "btnOk").PerformClick();
+                });
+                settings.Reload();
+                Assert.Equal(2, settings.tecnicoActual);
+                Assert.Equal("soporte@sistemas.local", settings.MDUser);
+                Assert.Equal(Color.Purple.ToArgb(), settings.colorCabEditar.ToArgb());
+            }
+            finally
+            {
+                (settings.tecnicoActual, settings.MDUser, settings.colorCabEditar) = (tecnico, usuario, color);
+                settings.Save();
+                clsConfigEvents.ReadConfig();
+            }
+        }
+
+        [Fact]
+        public void The_directory_list_shows_the_accounts()
+        {
+            Ui.Run(() =>
+            {
+                var frm = new frmADUserList();
+                frm.Show();
+                var grid = Ui.Campo<mcDataGrid>(frm, "sfDgListaAD");
+                Ui.Esperar(() => grid.RowCount > 1);
+                var cuentas = ((System.Collections.IEnumerable)grid.DataSource).Cast<object>()
+                    .Select(u => (string)u.GetType().GetProperty("Cuenta").GetValue(u)).ToList();
+                Assert.Contains("jgarcia", cuentas);
+                Assert.Contains("tienda01", cuentas);
+            });
         }
     }
 }
