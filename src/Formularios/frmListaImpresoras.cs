@@ -34,14 +34,14 @@ namespace appSistemas.Formularios
 		private IServiceProvider serviceProvider;
 
 		/// <summary>La impresora actual</summary>
-		private dtoImagenes? impresoraActual;
+		private dtoImpresoras? impresoraActual;
 		/// <summary>
 		/// La localidad de la fila seleccionada en la grilla de datos 
 		/// </summary> <remarks> Se usa principalmente después de realizar una operación que requiera movimientos
 		/// de la posición de la grilla </remarks>
 		int actualrow;
 		// cancellation token
-		private CancellationTokenSource source = new CancellationTokenSource(3000);
+		private CancellationTokenSource source = new CancellationTokenSource();
 		#endregion
 
 		/// <summary>
@@ -55,6 +55,7 @@ namespace appSistemas.Formularios
 			InitializeComponent();
 			// instanciar mediante inyección de dependencias
 			consultasInformatica = _serviceProvider.GetService<IConsultasInformatica>();
+			serviceProvider = _serviceProvider;
 			//instanciar el registrador de eventos (log4net)
 			log = _serviceProvider.GetService<log4net.ILog>();
 		}
@@ -68,8 +69,6 @@ namespace appSistemas.Formularios
 			// data source and columns are both in place.
 			this.SuspendLayout();
 			ConfigureGUI();
-			// The token passed to getData is cancelled three seconds after the form is
-			// constructed, not after this call, so the query has to finish inside that window.
 			await getData();
 			// es importante establecer el datasource después del método getData() 
 			// ya que este es asíncrono
@@ -99,6 +98,7 @@ namespace appSistemas.Formularios
 		{
 			//impresoras
 			lImpresoras = await consultasInformatica.GetAllImpresorasAsync(source.Token);
+			this.sfDgListaImpresoras!.DataSource = lImpresoras;
 		}
 
 		/// <summary>
@@ -194,21 +194,23 @@ namespace appSistemas.Formularios
 			//determinar si hay datos en la fila
 			try
 			{
+				impresoraActual = sfDgListaImpresoras.SelectedItem as dtoImpresoras;
 				if (impresoraActual is null)
 				{
-					throw new Exception("Seleccione un teléfono de la lista");
+					throw new Exception("Seleccione una impresora de la lista");
 				}
 				// The row is saved by position, not by Id. If the reload changes the order, a
 				// different row gets selected afterwards.
 				actualrow = sfDgListaImpresoras.SelectedIndex;
-				using (Formularios.frmTelefono fTelefono = new frmTelefono(serviceProvider))
+				using (Formularios.frmImpresora fImpresora = new frmImpresora(serviceProvider))
 				{
 					MDIMain md = (MDIMain)this.MdiParent;
 					//establecer el modo de operación del formulario
-					fTelefono.modoTrabajo = Configuracion.enmModoTrabajo.EDICION;
+					fImpresora.modoTrabajo = Configuracion.enmModoTrabajo.EDICION;
+					fImpresora.impresora = impresoraActual;
 					// The list is reloaded only when the dialog returns OK. Cancelling leaves the
 					// grid and selection untouched.
-					if (md.openDialogForm(fTelefono) == DialogResult.OK)
+					if (md.openDialogForm(fImpresora) == DialogResult.OK)
 					{
 						//actualizar los datos en la grilla 
 						await getData();
@@ -221,7 +223,7 @@ namespace appSistemas.Formularios
 			{
 				// Every failure in this method, including the empty-selection check, ends here as
 				// a pop-up. Nothing leaves the async void method.
-				showPopUp("Envios", e.Message,
+				showPopUp("Impresoras", e.Message,
 				PopupNotifier.PopupAnimation.SlideTopBottom,
 				Properties.Resources.Info_64x64);
 			}
@@ -229,22 +231,39 @@ namespace appSistemas.Formularios
 
 
 		/// <summary>
-		/// Agregar un nuevo registro (sin acción)
+		/// Agregar un nuevo registro
 		/// </summary>
 		public async override void NuevoRegistro()
 		{
+			using (frmImpresora fImpresora = new frmImpresora(serviceProvider))
+			{
+				MDIMain md = (MDIMain)this.MdiParent;
+				fImpresora.modoTrabajo = Configuracion.enmModoTrabajo.Insertar;
+				if (md.openDialogForm(fImpresora) == DialogResult.OK)
+				{
+					await getData();
+				}
+			}
 		}
 
 		/// <summary>
-		/// Verifica la selección y guarda la posición de la fila seleccionada
+		/// Borra la impresora seleccionada tras confirmarlo
 		/// </summary>
 		public async override void EliminarRegistro()
 		{
+			impresoraActual = sfDgListaImpresoras.SelectedItem as dtoImpresoras;
 			if (impresoraActual is null)
 			{
-				throw new Exception("Seleccione un teléfono de la lista");
+				throw new Exception("Seleccione una impresora de la lista");
 			}
 			actualrow = this.sfDgListaImpresoras.SelectedIndex;
+			if (MessageBox.Show($"Deseas Borrar la impresora {impresoraActual.Id} ", "Borrar impresora",
+				MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
+			if (await consultasInformatica.DeleteImpresoraAsync(impresoraActual.Id))
+			{
+				await getData();
+				sfDgListaImpresoras.SelectedIndex = actualrow - 1 <= 0 ? 0 : actualrow - 1;
+			}
 		}
 
 		/// <summary>
