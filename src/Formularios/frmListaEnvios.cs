@@ -76,6 +76,7 @@ namespace appSistemas.Formularios
         async Task getData()
         {
             lEnvios = await consultasInformatica.GetAllEnviosAsync(source.Token);
+            sfDgListaEnvios.DataSource = lEnvios;
         }
         private void loadColumnsEnvios()
         {
@@ -242,7 +243,7 @@ namespace appSistemas.Formularios
 
         internal override void btnNavLast_Click(object sender, EventArgs e)
         {
-            sfDgListaEnvios.SelectedIndex = (sfDgListaEnvios.RowCount - 3);
+            sfDgListaEnvios.SelectedIndex = (sfDgListaEnvios.RowCount - 2);
         }
 
         public override void btnNew_Click(object sender, EventArgs e)
