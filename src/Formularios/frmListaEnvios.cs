@@ -40,7 +40,7 @@ namespace appSistemas.Formularios
         private async void frmListaEnvios_Load(object sender, EventArgs e)
         {
             // Layout stays suspended while the grid is bound and its columns are rebuilt, then
-            // resumes without a forced layout pass.
+            // resumes with a layout pass, so the grid and bars fit the tab opened meanwhile.
             this.SuspendLayout();
             ConfigureGUI();
             // The data must arrive before binding, because lEnvios is null until getData returns.
@@ -51,7 +51,7 @@ namespace appSistemas.Formularios
             // Columns are added after binding. AutoGenerateColumns is false, so only these columns
             // appear.
             loadColumnsEnvios();
-            this.ResumeLayout(false);
+            this.ResumeLayout();
         }
         private void ConfigureGUI()
         {

@@ -140,12 +140,14 @@ namespace appSistemas.Tests
         }
 
         [Fact]
-        public void Rows_are_green_for_delivery_type_4_and_yellow_for_5()
+        public void The_list_fits_its_tab_with_rows_green_for_delivery_type_4_and_yellow_for_5()
         {
             int normal = nuevoEnvio(1, 1), verde = nuevoEnvio(2, 4), amarillo = nuevoEnvio(3, 5);
             Ui.Run(() =>
             {
-                abrirLista(out var grid);
+                var lista = abrirLista(out var grid);
+                // Every column, the technician's last, is inside the tab.
+                Assert.True(grid.Right <= lista.ClientSize.Width, $"{grid.Bounds} en {lista.ClientSize}");
                 Color color(int id) => Ui.Campo<Color[]>(grid, "rowColors")[indice(grid, id)];
                 Ui.Esperar(() => !color(verde).IsEmpty && !color(amarillo).IsEmpty);
                 Assert.Equal((Color.LightGreen, Color.LightYellow), (color(verde), color(amarillo)));
