@@ -197,7 +197,7 @@ namespace appSistemas.Formularios
 				impresoraActual = sfDgListaImpresoras.SelectedItem as dtoImpresoras;
 				if (impresoraActual is null)
 				{
-					throw new Exception("Seleccione una impresora de la lista");
+					throw new Exception("Seleccione un teléfono de la lista");
 				}
 				// The row is saved by position, not by Id. If the reload changes the order, a
 				// different row gets selected afterwards.
@@ -223,7 +223,7 @@ namespace appSistemas.Formularios
 			{
 				// Every failure in this method, including the empty-selection check, ends here as
 				// a pop-up. Nothing leaves the async void method.
-				showPopUp("Impresoras", e.Message,
+				showPopUp("Envios", e.Message,
 				PopupNotifier.PopupAnimation.SlideTopBottom,
 				Properties.Resources.Info_64x64);
 			}
@@ -254,7 +254,7 @@ namespace appSistemas.Formularios
 			impresoraActual = sfDgListaImpresoras.SelectedItem as dtoImpresoras;
 			if (impresoraActual is null)
 			{
-				throw new Exception("Seleccione una impresora de la lista");
+				throw new Exception("Seleccione un teléfono de la lista");
 			}
 			actualrow = this.sfDgListaImpresoras.SelectedIndex;
 			if (MessageBox.Show($"Deseas Borrar la impresora {impresoraActual.Id} ", "Borrar impresora",

@@ -126,7 +126,7 @@ namespace appSistemas.Tests
             {
                 var lista = abrirLista(out var grid);
                 lista.btnEdit_Click(null, null);
-                Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("Seleccione una impresora de la lista")));
+                Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("Seleccione un teléfono de la lista")));
 
                 // The user takes a while to pick the row: the reload after saving must still work.
                 Ui.Pausa(3500);
