@@ -114,6 +114,8 @@ namespace appSistemas.Formularios
                 // errors.
                 if (usuarioActual == null) throw new Exception("Seleccione un usuario de la lista");
 
+                // Remembered before the dialog because the reload after saving rebinds the grid.
+                actualrow = sfDgListaUsuarios.SelectedIndex;
 
                 using (frmUsuario fUsuario = new frmUsuario(serviceProvider))
                 {
@@ -181,7 +183,7 @@ namespace appSistemas.Formularios
                 lAltas = await consultasAQCC.getUsersFromAQCC(DateTime.Now.AddMonths(-3), source.Token);
                 if (lAltas == null || lAltas.Count == 0)
                 {
-                    this.showPopUp("Cambios en Usuarios", " No existen Altas o Bajas posteriores a " + DateTime.Now.AddMonths(-20).ToString("dd/MM/yyyy"), 5, Resources.Info_64x64);
+                    this.showPopUp("Cambios en Usuarios", " No existen Altas o Bajas posteriores a " + DateTime.Now.AddMonths(-3).ToString("dd/MM/yyyy"), 5, Resources.Info_64x64);
                     return;
                 }
 
@@ -459,6 +461,11 @@ namespace appSistemas.Formularios
             this.ObtenerDatosDesdeDB();
         }
 
+        public override async void btnRefresh_Click(object sender, EventArgs e)
+        {
+            await getData();
+        }
+
         public override void btnCancelFilter_Click(object sender, EventArgs e)
         {
             sfDgListaUsuarios.ClearFilters();
@@ -688,17 +695,18 @@ namespace appSistemas.Formularios
             // Only data rows are styled; header, filter and group rows keep their look.
             if (e.RowType != RowType.DefaultRow) return;
             if (e.RowIndex < 0) return;
-            // almacenamos la linea anterior
-            this.actualrow = e.RowIndex;
+            // almacenamos la linea seleccionada
+            this.actualrow = sfDgListaUsuarios.SelectedIndex;
             //
-            // obtenemos el usuario
-            this.usuarioActual = e.RowData as dtoUsuarios;
+            // obtenemos el usuario seleccionado
+            this.usuarioActual = sfDgListaUsuarios.SelectedItem as dtoUsuarios;
+            dtoUsuarios usuarioFila = e.RowData as dtoUsuarios;
             //
             // Cambiamos el color de fondo a azul claro.
             Color currentbackcolor = e.Style.BackColor;
             // Rows without an Estado keep the default style.
-            if (!this.usuarioActual.Estado.HasValue) return;
-            if (this.usuarioActual.Estado.GetValueOrDefault() == 9)
+            if (!usuarioFila.Estado.HasValue) return;
+            if (usuarioFila.Estado.GetValueOrDefault() == 9)
             {
                 // Users with Estado 9 are shaded so deactivated accounts stand out when bajas are
                 // listed.
