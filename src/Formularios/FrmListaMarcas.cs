@@ -186,7 +186,6 @@ namespace appSistemas.Formularios
             {
                 MDIMain mDIMain = (MDIMain)this.MdiParent;
                 frm.registro = marcaActual;
-                frm.nombreReport = "FichaOrdenador.rdlc";
                 frm.ShowDialog();
             }
         }

@@ -178,7 +178,6 @@ namespace appSistemas.Formularios
             {
                 MDIMain Mdi = (MDIMain)this.MdiParent;
                 frmReport.registro = modeloActual;
-                frmReport.nombreReport = "FichaOrdenador.rdlc";
                 frmReport.ShowDialog();
             }
         }
