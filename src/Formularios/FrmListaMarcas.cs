@@ -134,8 +134,8 @@ namespace appSistemas.Formularios
                     {
                         await getData();
                         await cacheMng.getCacheMarcas();
-                        // After a new brand is saved, the selection moves toward the end of the
-                        // reloaded list.
+                        // After a new brand is saved, the last record of the reloaded list (the
+                        // new brand) is selected.
                         btnNavLast_Click(null, null);
                     }
                 }
@@ -311,14 +311,14 @@ namespace appSistemas.Formularios
 
         internal override void btnNavLast_Click(object sender, EventArgs e)
         {
-            sfDgListaMarcas.SelectedIndex = sfDgListaMarcas.RowCount-3;
+            sfDgListaMarcas.SelectedIndex = sfDgListaMarcas.RowCount-2;
         }
 
         private void sfDgListaMarcas_DrawCell(object sender, DrawCellEventArgs e)
         {
             // With the row header shown at column 0 and Id at column 1, column 2 is the logo
             // column.
-            if (e.RowIndex > 2 && e.ColumnIndex == 2)
+            if (e.RowIndex > 0 && e.ColumnIndex == 2)
             {
                 Datos.DTOs.Informatica.dtoMarcas marca = e.DataRow.RowData as dtoMarcas;
 

@@ -148,7 +148,7 @@ namespace appSistemas.Formularios
             {
                 // The list and the cache are reloaded only when the call returns true. A false
                 // result leaves the grid unchanged and shows no message.
-                if (await consultasInformatica.DeleteOrdenadorAsync(modeloActual.Id))
+                if (await consultasInformatica.DeleteModeloAsync(modeloActual.Id))
                 {
                     await getData();
                     await cacheMng.getCacheModelos();
@@ -316,7 +316,7 @@ namespace appSistemas.Formularios
 
         internal override void btnNavLast_Click(object sender, EventArgs e)
         {
-            sfDgListaModelos.SelectedIndex = sfDgListaModelos.RowCount - 3;
+            sfDgListaModelos.SelectedIndex = sfDgListaModelos.RowCount - 2;
         }
     }
 }

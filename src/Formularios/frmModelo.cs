@@ -137,7 +137,6 @@ public partial class frmModelo : frmBaseDetalle
                 statusLabelNewMov.Visible = true;
                 btnCancelar.Visible = true;
                 btnGuardar.Visible = true;
-                txtMarca.Visible = true;
                 cboMarca.Visible = true;
                 Text = "Crear Nuevo Modelo";
                 CaptionBarColor = configuracion.estilos.captionBarColorNewMode;
