@@ -387,7 +387,7 @@ namespace appSistemas.Formularios
             sfDgListaOrdenadores.Columns.Add(_colLocalizacion);
 
             //Columnas centro y localizacion ocultas al principio
-            mcGridTextColumn _colCentro = new mcGridTextColumn(200, "Centro", "Centro");
+            mcGridTextColumn _colCentro = new mcGridTextColumn(200, "Centro", "centro");
             _colCentro.Visible = false;
             sfDgListaOrdenadores.Columns.Add(_colCentro);
         }
