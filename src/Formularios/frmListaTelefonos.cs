@@ -131,7 +131,7 @@ namespace appSistemas.Formularios
                 showPopUp("Error al obtener la lista de Ordenadores", ex.Message, 3, Properties.Resources.Info_64x64);
             }
         }
-        private void verDetalle()
+        private async void verDetalle()
         {
             try
             {
@@ -145,6 +145,10 @@ namespace appSistemas.Formularios
                     frmTelefonos.modoTrabajo = enmModoTrabajo.Ver;
                     frmTelefonos.telefono = telefonoActual;
                     mdiPadre.openDialogForm(frmTelefonos);
+                    if (frmTelefonos.refreshList)
+                    {
+                        await getData();
+                    }
                 }
             }
             catch (Exception ex)

@@ -30,10 +30,9 @@ namespace appSistemas.Formularios
 
         private readonly cacheMng cacheMng;
         /// <summary>
-        /// This token source cancels itself 3000 ms after the form is constructed, not after each
-        /// query. Both lookups of the active assignment in loadControls share it.
+        /// Both lookups of the active assignment in loadControls share this token.
         /// </summary>
-        private System.Threading.CancellationTokenSource source = new System.Threading.CancellationTokenSource(3000);
+        private System.Threading.CancellationTokenSource source = new System.Threading.CancellationTokenSource();
         private bool cboLoaded = false;
 		private IEnumerable<dtoMarcas> marcas;
 		private IEnumerable<dtoModelos> modelos;
@@ -223,6 +222,9 @@ namespace appSistemas.Formularios
                     txtNoSerie.Text = "";
                     txtRAM.Text = "";
                     txtSisOp.Text = "";
+                    txtMemInterna.Text = "";
+                    txtComentarios.Text = "";
+                    txtUsuario.Text = "";
                     // A new phone defaults to today's date in day/month/year format.
                     dtFechaCompra.Text =  DateTime.Now.ToString("dd/MM/yyyy");
                     Text = $"Detalles del teléfono  No. {telefono.Id} -  {telefono.Imei}";
@@ -337,6 +339,7 @@ namespace appSistemas.Formularios
 				telefono.Comentarios = txtComentarios.Text;
 
 				await consultasInformatica.SaveTelefonoAsync(telefono);
+				refreshList = true;
 
 				// DialogResult is only set after SaveTelefonoAsync returns without throwing, so a
 				// failed save leaves the form open.
