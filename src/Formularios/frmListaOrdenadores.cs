@@ -280,10 +280,10 @@ namespace appSistemas.Formularios
             }
 
         }
-        public override void NuevoMovimiento()
+        public override async void NuevoMovimiento()
         {
             // The check is on the grid selection, while the movement form receives ordenadorActual
-            // from the last click. The list is not reloaded after this dialog.
+            // from the last click.
             if (sfDgListaOrdenadores.SelectedItem is not dtoOrdenadores)
             {
                 showPopUp("Movimientos", "Debe seleccionar un ordenador de la lista", 3,
@@ -299,6 +299,10 @@ namespace appSistemas.Formularios
                     fMvOrdenador.ordenador = ordenadorActual;
                     fMvOrdenador.modoTrabajo = enmModoTrabajo.Insercion;
                     mdi.openDialogForm(fMvOrdenador);
+                    if (fMvOrdenador.refreshList)
+                    {
+                        await getData();
+                    }
                 }
             }
             catch (Exception ex)

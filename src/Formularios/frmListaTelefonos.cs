@@ -199,7 +199,7 @@ namespace appSistemas.Formularios
                 frmImpresion.ShowDialog();
             }
         }
-        public override void VerMovimientos()
+        public override async void VerMovimientos()
         {
             var ordenador = sfDgListaTelefonos.SelectedItem as dtoTelefonos;
 
@@ -217,6 +217,10 @@ namespace appSistemas.Formularios
                     frmMovtelefono.telefono = ordenador;
                     frmMovtelefono.modoTrabajo = enmModoTrabajo.Ver;
                     mdiPadre.openDialogForm(frmMovtelefono);
+                    if (frmMovtelefono.refreshList)
+                    {
+                        await getData();
+                    }
                 }
             }
             catch (Exception ex)

@@ -381,6 +381,7 @@ namespace appSistemas.Formularios
                         if (!string.IsNullOrEmpty(movActual.Usuario.ToString()))
                         {
                             await consultasInformatica.createNewMovTelefonoAsync(telefono, movActual);
+                            refreshList = true;
                             modoTrabajo = enmModoTrabajo.Visualizar;
                             // Going back to view mode runs getData again, so the new movement
                             // appears at the top of the list.
@@ -395,6 +396,7 @@ namespace appSistemas.Formularios
                         break;
                     default:
                         await consultasInformatica.createNewMovTelefonoAsync(telefono, movActual);
+                        refreshList = true;
                         modoTrabajo = enmModoTrabajo.Visualizar;
                         ConfigureGUI();
                         showPopUp("Movimientos", "Movimiento creado correctamente", 5, appSistemas.Properties.Resources.Info_64x64);
