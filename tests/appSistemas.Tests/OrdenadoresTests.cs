@@ -1,0 +1,288 @@
+using appSistemas.CustomClass;
+using appSistemas.Formularios;
+using Configuracion;
+using Dapper;
+using Datos.DTOs.Informatica;
+using Datos.Servicios;
+using Microsoft.Extensions.DependencyInjection;
+using MySqlConnector;
+using Syncfusion.Windows.Forms.Tools;
+using Syncfusion.WinForms.DataGrid;
+
+namespace appSistemas.Tests
+{
+    /// <summary>
+    /// Computers (issue 9): the list, the computer's file and its movements, opened from the menu as the user
+    /// does, on a brand, models and users of the test's own (removed afterwards).
+    /// </summary>
+    [Collection("db")]
+    public class OrdenadoresTests : IDisposable
+    {
+        private readonly string m = "zt" + Guid.NewGuid().ToString("N").Substring(0, 10);
+        private readonly int marca, modelo, otroModelo, ana, bea;
+
+        public OrdenadoresTests()
+        {
+            using var cn = EquiposUi.Conexion();
+            marca = cn.ExecuteScalar<int>("INSERT INTO marcas (Marca, ordenador) VALUES (@m, 1); SELECT LAST_INSERT_ID();", new { m });
+            string sql = "INSERT INTO modelos (IdMarca, Modelo, ordenador) VALUES (@marca, @n, 1); SELECT LAST_INSERT_ID();";
+            modelo = cn.ExecuteScalar<int>(sql, new { marca, n = m + "-M1" });
+            otroModelo = cn.ExecuteScalar<int>(sql, new { marca, n = m + "-M2" });
+            sql = "INSERT INTO usuarios (CodEmpleado, Nombre, Estado, Departamento) VALUES ('ZT', @n, 1, @d); SELECT LAST_INSERT_ID();";
+            ana = cn.ExecuteScalar<int>(sql, new { n = m + " Ana", d = 1 });
+            bea = cn.ExecuteScalar<int>(sql, new { n = m + " Bea", d = 3 });
+            EquiposUi.RecargarCache();
+        }
+
+        public void Dispose()
+        {
+            using var cn = EquiposUi.Conexion();
+            cn.Execute(@"DELETE v FROM movordenador v JOIN ordenadores o ON o.Id = v.Ordenador WHERE o.Marca = @marca;
+                DELETE FROM ordenadores WHERE Marca = @marca; DELETE FROM modelos WHERE IdMarca = @marca;
+                DELETE FROM marcas WHERE Id = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@m, '%');", new { marca, m });
+            EquiposUi.RecargarCache();
+        }
+
+        /// <summary>A computer of the test's brand, with an active movement when a type is given.</summary>
+        private int ordenador(string tipoMov = null, int? usuario = null, string codigo = null)
+        {
+            using var cn = EquiposUi.Conexion();
+            int id = cn.ExecuteScalar<int>(@"INSERT INTO ordenadores (CodOrdenador, RAM, NSerie, TipoOrdenador, Marca, Modelo)
+                VALUES (@codigo, '8GB', @m, 1, @marca, @modelo); SELECT LAST_INSERT_ID();", new { codigo, m, marca, modelo });
+            if (tipoMov != null)
+                cn.Execute(@"INSERT INTO movordenador (Ordenador, Fecha, TipoMovimiento, FechaMov, Usuario, CodOrdenador, activo)
+                    VALUES (@id, CURDATE(), @tipoMov, CURDATE(), @usuario, @codigo, 1)", new { id, tipoMov, usuario, codigo });
+            return id;
+        }
+
+        private static (frmListaOrdenadores, SfDataGrid) abrirLista(int id)
+        {
+            var lista = EquiposUi.AbrirLista<frmListaOrdenadores>("gwOrdenadores");
+            var grid = Ui.Campo<SfDataGrid>(lista, "sfDgListaOrdenadores");
+            Ui.Esperar(() => fila(grid, id) != null);
+            return (lista, grid);
+        }
+
+        private static dtoOrdenadores fila(SfDataGrid grid, int id) =>
+            (grid.DataSource as IEnumerable<dtoOrdenadores>)?.FirstOrDefault(o => o.Id == id);
+
+        [Fact]
+        public void List_shows_holder_state_centre_and_colour_and_Last_selects_the_last_record()
+        {
+            int id = ordenador("Reserva", ana, "PC-" + m);
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(id);
+                var o = fila(grid, id);
+                Assert.Equal(("PC-" + m, "Reserva", m + " Ana", m + "-M1"), (o.CodOrdenador, o.estadoactual, o.usuario, o.ModeloNavigation.Modelo));
+                // The real grid reads the mapped property by its exact name (the stand-in would also match "Centro").
+                var centro = grid.Columns.First(c => c.HeaderText == "Centro");
+                Assert.Equal("INF", typeof(dtoOrdenadores).GetProperty(centro.MappingName)?.GetValue(o));
+                Ui.Esperar(() => EquiposUi.Color(grid, o) == Color.Orange);
+
+                lista.btnNavLast.PerformClick();
+                Assert.Same(((IEnumerable<dtoOrdenadores>)grid.DataSource).Last(), grid.SelectedItem);
+            });
+        }
+
+        [Fact]
+        public void Ctrl_N_creates_a_computer_refusing_one_without_model_and_the_list_shows_it()
+        {
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(ordenador());
+                EquiposUi.AlAbrir<frmOrdenador>(f =>
+                {
+                    Ui.Campo<mcTextBox>(f, "txtNoSerie").Text = m;
+                    Ui.Campo<mcComboBox>(f, "cboTipoOrdenador").Text = "Portátil";
+                    var modelos = Ui.Campo<mcComboBox>(f, "cboModelo");
+                    Ui.Campo<mcComboBox>(f, "cboMarca").Text = m;
+                    Assert.Equal(new[] { m + "-M1", m + "-M2" }, ((IEnumerable<dtoModelos>)modelos.DataSource).Select(x => x.Modelo));
+
+                    f.btnGuardar.PerformClick();
+                    Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("Error al grabar datos")));
+                    modelos.Text = m + "-M2";
+                    f.btnGuardar.PerformClick();
+                    Ui.Esperar(() => f.DialogResult == DialogResult.OK);
+                });
+                EquiposUi.Tecla(lista, Keys.N);
+                Ui.Esperar(() => (grid.DataSource as IEnumerable<dtoOrdenadores>).Any(o => o.ModeloNavigation.Modelo == m + "-M2"));
+            });
+            Assert.Equal(1, EquiposUi.Contar("SELECT COUNT(*) FROM ordenadores WHERE Modelo = @otroModelo", new { otroModelo }));
+        }
+
+        [Fact]
+        public void The_file_shows_the_holder_and_Editar_then_Guardar_changes_the_list()
+        {
+            int id = ordenador("Entrega", ana);
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(id);
+                EquiposUi.AlAbrir<frmOrdenador>(f =>
+                {
+                    var ram = Ui.Campo<mcTextBox>(f, "txtRAM");
+                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtUsuario").Text == m + " Ana");
+                    Assert.True(ram.ReadOnly);
+                    f.btnEditar.PerformClick();
+                    Ui.Esperar(() => f.btnGuardar.Visible && !ram.ReadOnly);
+                    ram.Text = "32GB";
+                    f.btnGuardar.PerformClick();
+                    Ui.Esperar(() => f.DialogResult == DialogResult.OK);
+                });
+                EquiposUi.Pulsar(grid, fila(grid, id), doble: true);
+                Ui.Esperar(() => fila(grid, id)?.RAM == "32GB");
+            });
+        }
+
+        [Fact]
+        public void Ctrl_X_after_confirming_removes_the_computer_from_the_list()
+        {
+            int id = ordenador();
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(id);
+                EquiposUi.Pulsar(grid, fila(grid, id));
+                string pregunta = null;
+                Ui.Responder(DialogResult.Yes, t => pregunta = t);
+                EquiposUi.Tecla(lista, Keys.X);
+                Ui.Esperar(() => fila(grid, id) == null);
+                Assert.Contains($"Deseas Borrar el ordenador {id}", pregunta);
+            });
+        }
+
+        /// <summary>Opens the movements form with Ctrl plus the key on the computer and runs the steps inside it.</summary>
+        private static void movimientos(frmListaOrdenadores lista, SfDataGrid grid, int id, Keys tecla, Action<frmMovOrdenador, SfDataGrid> pasos)
+        {
+            EquiposUi.AlAbrir<frmMovOrdenador>(f =>
+            {
+                pasos(f, Ui.Campo<SfDataGrid>(f, "sfDgListMov"));
+                f.Close();
+            });
+            EquiposUi.Pulsar(grid, fila(grid, id));
+            EquiposUi.Tecla(lista, tecla);
+        }
+
+        [Fact]
+        public void Ctrl_S_records_a_movement_with_a_picked_user_that_becomes_the_active_one_and_the_list_shows_the_new_holder()
+        {
+            int id = ordenador("Entrega", ana, "PC-" + m);
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(id);
+                movimientos(lista, grid, id, Keys.S, (f, movs) =>
+                {
+                    Ui.Campo<mcComboBox>(f, "cboTipoMov").Text = "Entrega";
+                    Ui.Campo<mcDateTimePicker>(f, "dtFechaDev").Value = DateTime.Today;
+                    Ui.Campo<mcTextBox>(f, "txtCodOrdenador").Text = "PC-" + m + "B";
+                    EquiposUi.ElegirUsuario(f, m + " Bea");
+                    f.btnSave.PerformClick();
+                    Ui.Esperar(() => movs.RowCount == 3 && !f.btnSave.Visible);
+                    Assert.Equal(new[] { (bea, true), (ana, false) }, ((IEnumerable<dtoMovOrdenador>)movs.DataSource).Select(v => (v.Usuario.Value, v.activo)));
+                });
+                Ui.Esperar(() => fila(grid, id)?.usuario == m + " Bea");
+                Assert.Equal(("PC-" + m + "B").ToUpper(), fila(grid, id).CodOrdenador.ToUpper());
+            });
+        }
+
+        [Fact]
+        public void Renting_from_the_history_without_code_or_user_is_refused_with_its_message()
+        {
+            int id = ordenador("Disponible");
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(id);
+                movimientos(lista, grid, id, Keys.M, (f, movs) =>
+                {
+                    Ui.Esperar(() => movs.RowCount == 2 && f.btnNew.Visible);
+                    f.btnNew.PerformClick();
+                    Ui.Campo<mcComboBox>(f, "cboTipoMov").Text = "Renting";
+                    f.btnSave.PerformClick();
+                    Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("<Usuario>  y  <Cód. Ordenador>")));
+                    Assert.True(f.btnSave.Visible);
+                });
+            });
+            Assert.Equal(1, EquiposUi.Contar("SELECT COUNT(*) FROM movordenador WHERE Ordenador = @id", new { id }));
+        }
+    }
+
+    /// <summary>Steps shared by the computer and phone tests.</summary>
+    internal static class EquiposUi
+    {
+        /// <summary>The main database, once the program's settings are read.</summary>
+        public static MySqlConnection Conexion() => Ui.Servicios != null ? new MySqlConnection(configuracion.datINFORMATICA) : null;
+
+        public static int Contar(string sql, object param)
+        {
+            using var cn = Conexion();
+            return cn.ExecuteScalar<int>(sql, param);
+        }
+
+        /// <summary>The cache the combos read, loaded again after the test's brands and models change.</summary>
+        public static void RecargarCache()
+        {
+            var cache = Ui.Servicios.GetService<cacheMng>();
+            Task.Run(async () => { await cache.getCacheMarcas(); await cache.getCacheModelos(); }).Wait();
+        }
+
+        private static Exception fallo;
+
+        /// <summary>Ui.AlAbrir whose failing steps close the dialog; the Tecla, Pulsar or ElegirUsuario that opened it throws the failure.</summary>
+        public static void AlAbrir<T>(Action<T> pasos) where T : Form => Ui.AlAbrir<T>(f =>
+        {
+            try { pasos(f); }
+            catch (Exception e) { fallo ??= e; f.Close(); }
+        });
+
+        private static void comprobar()
+        {
+            var e = fallo;
+            fallo = null;
+            if (e != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e).Throw();
+        }
+
+        /// <summary>Ctrl plus the key on a list, as the form's key handler gets it.</summary>
+        public static void Tecla(Form lista, Keys tecla)
+        {
+            Ui.Llamar(lista, "frmBaseLista_KeyDown", lista, new KeyEventArgs(Keys.Control | tecla));
+            comprobar();
+        }
+
+        /// <summary>Opens the first item of a menu group, as the user does.</summary>
+        public static T AbrirLista<T>(string grupo) where T : Form
+        {
+            var mdi = Ui.AbrirMdi();
+            Ui.PulsarMenu(Ui.Campo<GroupView>(mdi, grupo), 0);
+            Ui.Esperar(() => mdi.MdiChildren.OfType<T>().Any());
+            return mdi.MdiChildren.OfType<T>().First();
+        }
+
+        private static DataGridViewRow Fila(SfDataGrid grid, object item) =>
+            Ui.Campo<DataGridView>(grid, "grid").Rows.Cast<DataGridViewRow>().First(r => r.Tag == item);
+
+        /// <summary>Selects the row of the item and clicks (or double-clicks) it.</summary>
+        public static void Pulsar(SfDataGrid grid, object item, bool doble = false)
+        {
+            grid.SelectedIndex = Ui.Campo<List<object>>(grid, "records").IndexOf(item);
+            var fila = Fila(grid, item);
+            Ui.Llamar(fila.DataGridView, doble ? "OnCellDoubleClick" : "OnCellClick", new DataGridViewCellEventArgs(0, fila.Index));
+            comprobar();
+        }
+
+        /// <summary>The colour the screen gave the item's row when it was painted.</summary>
+        public static Color Color(SfDataGrid grid, object item) => Ui.Campo<Color[]>(grid, "rowColors")[Fila(grid, item).Index];
+
+        /// <summary>Presses the movement form's user button and accepts the named user in the picker.</summary>
+        public static void ElegirUsuario(Form movimiento, string nombre)
+        {
+            AlAbrir<frmSelUsuario>(s =>
+            {
+                var usuarios = Ui.Campo<SfDataGrid>(s, "sfDgLista");
+                Ui.Esperar(() => (usuarios.DataSource as IEnumerable<dtoUsuarios>)?.Any(u => u.Nombre == nombre) == true);
+                Pulsar(usuarios, ((IEnumerable<dtoUsuarios>)usuarios.DataSource).First(u => u.Nombre == nombre), doble: true);
+            });
+            Ui.Campo<mcButton>(movimiento, "btnSelUser").PerformClick();
+            comprobar();
+            Ui.Esperar(() => Ui.Campo<mcTextBox>(movimiento, "txtUsuario").Text == nombre);
+        }
+    }
+}
