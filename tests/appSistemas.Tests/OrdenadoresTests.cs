@@ -259,11 +259,12 @@ namespace appSistemas.Tests
         private static DataGridViewRow Fila(SfDataGrid grid, object item) =>
             Ui.Campo<DataGridView>(grid, "grid").Rows.Cast<DataGridViewRow>().First(r => r.Tag == item);
 
-        /// <summary>Selects the row of the item and clicks (or double-clicks) it.</summary>
+        /// <summary>Selects the row of the item and clicks (or double-clicks) it; the phones list takes the row when it repaints.</summary>
         public static void Pulsar(SfDataGrid grid, object item, bool doble = false)
         {
             grid.SelectedIndex = Ui.Campo<List<object>>(grid, "records").IndexOf(item);
             var fila = Fila(grid, item);
+            Ui.Pausa(100);
             Ui.Llamar(fila.DataGridView, doble ? "OnCellDoubleClick" : "OnCellClick", new DataGridViewCellEventArgs(0, fila.Index));
             comprobar();
         }
