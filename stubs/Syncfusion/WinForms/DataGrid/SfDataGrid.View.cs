@@ -67,7 +67,8 @@ namespace Syncfusion.WinForms.DataGrid
             column.ReadOnly = !(c.EditingSet ?? AllowEditing);
             column.Resizable = AllowResizingColumns && c.AllowResizing ? DataGridViewTriState.True : DataGridViewTriState.False;
             if (c.Width > 0) { column.Width = Math.Max((int)c.Width, column.MinimumWidth); column.FillWeight = (float)c.Width; }
-            if (c.AutoSizeColumnsMode == Enums.AutoSizeColumnsMode.Fill) column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            // A Fill column takes the width the others leave, but not less than its own Width.
+            if (c.AutoSizeColumnsMode == Enums.AutoSizeColumnsMode.Fill) { column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; column.MinimumWidth = Math.Max(column.MinimumWidth, (int)c.Width); }
             var style = column.DefaultCellStyle;
             style.WrapMode = c.AllowTextWrapping ? DataGridViewTriState.True : DataGridViewTriState.False;
             var align = c.CellStyle.VerticalAlignment switch
