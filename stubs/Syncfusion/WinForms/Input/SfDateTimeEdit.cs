@@ -20,6 +20,9 @@ namespace Syncfusion.WinForms.Input
             Controls.Add(picker);
             picker.ValueChanged += (s, e) => { if (!updating) Value = picker.Value; };
             picker.KeyDown += (s, e) => { if (e.KeyCode is Keys.Delete or Keys.Back) Value = null; };
+            // Opening the calendar of an empty box takes the date it shows, so picking that same date (which
+            // raises no ValueChanged) still fills the box.
+            picker.DropDown += (s, e) => { if (value == null) Value = picker.Value; };
             Display();
         }
 
@@ -65,6 +68,7 @@ namespace Syncfusion.WinForms.Input
             picker.MinDate = low;
             picker.MaxDate = high;
             picker.CustomFormat = value == null ? " " : Pattern;
+            picker.Invalidate();
             updating = false;
         }
     }
