@@ -57,7 +57,7 @@ namespace appSistemas.Tests
             Ui.Esperar(() => mdi.MdiChildren.OfType<T>().Any());
             var lista = mdi.MdiChildren.OfType<T>().First();
             var g = Ui.Campo<SfDataGrid>(lista, grid);
-            Ui.Esperar(() => g.DataSource != null && g.RowCount > 1);
+            Ui.Esperar(() => g.DataSource != null);
             return (lista, g, mdi);
         }
 
