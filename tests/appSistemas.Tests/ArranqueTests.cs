@@ -12,9 +12,8 @@ namespace appSistemas.Tests
         [Fact]
         public void Start_shows_the_technician_read_from_the_database()
         {
-            clsConfigEvents.ReadConfig();
             string tecnico;
-            using (var cn = new MySqlConnection(configuracion.datINFORMATICA))
+            using (var cn = Ui.Conexion())
                 tecnico = cn.ExecuteScalar<string>("SELECT Tecnico FROM tecnicos WHERE Id = @id", new { id = configuracion.tecnicoActual });
 
             Ui.Run(() =>

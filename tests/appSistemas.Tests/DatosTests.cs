@@ -18,25 +18,14 @@ namespace appSistemas.Tests
     [Collection("db")]
     public class DatosTests
     {
-        private readonly IServiceProvider servicios = crearServicios();
+        private readonly IServiceProvider servicios = Ui.Servicios;
         private readonly string marca = "test-" + Guid.NewGuid().ToString("N");
         private IConsultasInformatica ci => servicios.GetService<IConsultasInformatica>();
-
-        private static IServiceProvider crearServicios()
-        {
-            clsConfigEvents.ReadConfig();
-            return new ServiceCollection()
-                .AddSingleton<ILog>(LogManager.GetLogger(typeof(DatosTests)))
-                .AddTransient<IConsultasInformatica, ConsultasInformatica>()
-                .AddTransient<IConsultasAQCC, ConsultasAQCC>()
-                .AddSingleton<cacheMng>()
-                .BuildServiceProvider();
-        }
 
         /// <summary>Removes the rows tagged with this test's mark (its users, computers, brands).</summary>
         private void limpiar()
         {
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             cn.Execute(@"DELETE m FROM movordenador m JOIN ordenadores o ON o.Id = m.Ordenador WHERE o.NSerie = @marca;
                 DELETE FROM ordenadores WHERE NSerie = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@marca, '%');
                 DELETE FROM modelos WHERE Modelo = @marca; DELETE FROM marcas WHERE Marca = @marca;", new { marca });

@@ -18,17 +18,15 @@ namespace appSistemas.Tests
     {
         private readonly string material = "test-" + Guid.NewGuid().ToString("N");
 
-        public EnviosTests() => clsConfigEvents.ReadConfig();
-
         public void Dispose()
         {
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             cn.Execute("DELETE FROM envios WHERE Material = @material", new { material });
         }
 
         private int nuevoEnvio(int centro, int tipoEntrega)
         {
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             return cn.ExecuteScalar<int>("INSERT INTO envios (Direccion, Fecha, IdCentro, Material, PersContact, EnviadoPor, TipoEntrega) " +
                 "VALUES ('-', '2024-03-15', @centro, @material, 'Ana', 1, @tipoEntrega); SELECT LAST_INSERT_ID();", new { centro, material, tipoEntrega });
         }
@@ -36,10 +34,7 @@ namespace appSistemas.Tests
         /// <summary>The list as the menu opens it, once its rows are in.</summary>
         private static frmListaEnvios abrirLista(out SfDataGrid grid)
         {
-            var mdi = Ui.AbrirMdi();
-            Ui.PulsarMenu(Ui.Campo<GroupView>(mdi, "gwEnvios"), 0);
-            Ui.Esperar(() => mdi.MdiChildren.OfType<frmListaEnvios>().Any());
-            var lista = mdi.MdiChildren.OfType<frmListaEnvios>().First();
+            var lista = Ui.AbrirLista<frmListaEnvios>("gwEnvios");
             var g = grid = Ui.Campo<SfDataGrid>(lista, "sfDgListaEnvios");
             Ui.Esperar(() => g.DataSource != null && g.Columns.Count > 0);
             return lista;
@@ -59,7 +54,7 @@ namespace appSistemas.Tests
         public void Ctrl_N_with_the_centre_picker_saves_the_shipment_and_the_list_selects_it()
         {
             string tecnico;
-            using (var cn = new MySqlConnection(configuracion.datINFORMATICA))
+            using (var cn = Ui.Conexion())
                 tecnico = cn.ExecuteScalar<string>("SELECT Tecnico FROM tecnicos WHERE Id = @id", new { id = configuracion.tecnicoActual });
             Ui.Run(() =>
             {
@@ -135,7 +130,7 @@ namespace appSistemas.Tests
                 Ui.Esperar(() => indice(grid, id) == -1);
                 Assert.Contains($"Deseas Borrar el envio {id} - al centro Tienda Gran Vía", pregunta);
             });
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             Assert.True(cn.ExecuteScalar<bool>("SELECT deleted FROM envios WHERE Id = @id", new { id }));
         }
 

@@ -22,33 +22,26 @@ namespace appSistemas.Tests
 
         public ImpresorasTests()
         {
-            clsConfigEvents.ReadConfig();
-            using (var cn = new MySqlConnection(configuracion.datINFORMATICA))
+            using (var cn = Ui.Conexion())
             {
                 idMarca = cn.ExecuteScalar<int>("INSERT INTO marcas (Marca, impresora) VALUES (@marca, 1); SELECT LAST_INSERT_ID();", new { marca });
                 const string modelo = "INSERT INTO modelos (IdMarca, Modelo, impresora) VALUES (@idMarca, @m, 1); SELECT LAST_INSERT_ID();";
                 idModeloA = cn.ExecuteScalar<int>(modelo, new { idMarca, m = marca + "-A" });
                 idModeloB = cn.ExecuteScalar<int>(modelo, new { idMarca, m = marca + "-B" });
             }
-            recargarCache();
+            Ui.RecargarCache();
         }
 
         public void Dispose()
         {
-            using (var cn = new MySqlConnection(configuracion.datINFORMATICA))
+            using (var cn = Ui.Conexion())
                 cn.Execute("DELETE FROM impresoras WHERE IdMarca = @idMarca; DELETE FROM modelos WHERE IdMarca = @idMarca; DELETE FROM marcas WHERE Id = @idMarca;", new { idMarca });
-            recargarCache();
-        }
-
-        private static void recargarCache()
-        {
-            var c = Ui.Servicios.GetService<cacheMng>();
-            Task.Run(async () => { await c.getCacheMarcas(); await c.getCacheModelos(); }).GetAwaiter().GetResult();
+            Ui.RecargarCache();
         }
 
         private int nuevaImpresora(string ip = "10.0.0.5")
         {
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             return cn.ExecuteScalar<int>("INSERT INTO impresoras (IdMarca, IdModelo, IdCentro, NoSerie, direccionIP, puertaEnlace, mascaraSubred) " +
                 "VALUES (@idMarca, @idModeloA, 3, @marca, @ip, '10.0.0.1', '255.255.255.0'); SELECT LAST_INSERT_ID();", new { idMarca, idModeloA, marca, ip });
         }
@@ -56,10 +49,7 @@ namespace appSistemas.Tests
         /// <summary>The list as the menu opens it, once its rows are in.</summary>
         private static frmListaImpresoras abrirLista(out SfDataGrid grid)
         {
-            var mdi = Ui.AbrirMdi();
-            Ui.PulsarMenu(Ui.Campo<GroupView>(mdi, "gwImpresoras"), 0);
-            Ui.Esperar(() => mdi.MdiChildren.OfType<frmListaImpresoras>().Any());
-            var lista = mdi.MdiChildren.OfType<frmListaImpresoras>().First();
+            var lista = Ui.AbrirLista<frmListaImpresoras>("gwImpresoras");
             var g = grid = Ui.Campo<SfDataGrid>(lista, "sfDgListaImpresoras");
             Ui.Esperar(() => g.DataSource != null && g.Columns.Count > 0);
             return lista;
@@ -160,7 +150,7 @@ namespace appSistemas.Tests
                 Ui.Esperar(() => fila(grid, id) == null);
                 Assert.Contains($"Deseas Borrar la impresora {id}", pregunta);
             });
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             Assert.True(cn.ExecuteScalar<bool>("SELECT deleted FROM impresoras WHERE Id = @id", new { id }));
         }
     }

@@ -18,8 +18,7 @@ namespace appSistemas.Tests
 
         private T sql<T>(string texto, object p = null)
         {
-            _ = Ui.Servicios; // reads the configuration
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             return cn.ExecuteScalar<T>(texto, p);
         }
 

@@ -175,7 +175,7 @@ namespace appSistemas.Tests
             }
             finally
             {
-                using (var cn = new MySqlConnection(configuracion.datINFORMATICA))
+                using (var cn = Ui.Conexion())
                     cn.Execute("DELETE FROM usuarios WHERE Id = @Id", usuario);
             }
         }

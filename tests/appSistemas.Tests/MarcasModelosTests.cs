@@ -21,8 +21,7 @@ namespace appSistemas.Tests
 
         private T sql<T>(string texto, object p = null)
         {
-            _ = Ui.Servicios; // reads the configuration
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             return cn.ExecuteScalar<T>(texto, p);
         }
 
@@ -38,27 +37,17 @@ namespace appSistemas.Tests
             {
                 sql<int>("DELETE FROM modelos WHERE Modelo LIKE CONCAT(@nombre, '%') OR IdMarca IN (SELECT Id FROM marcas WHERE Marca LIKE CONCAT(@nombre, '%'));" +
                     "DELETE FROM marcas WHERE Marca LIKE CONCAT(@nombre, '%');", new { nombre });
-                refrescarCache();
+                Ui.RecargarCache();
             }
-        }
-
-        /// <summary>Reloads the cached brands and models (off the UI thread), as the lists do after a change.</summary>
-        private static void refrescarCache()
-        {
-            var c = (Datos.Servicios.cacheMng)Ui.Servicios.GetService(typeof(Datos.Servicios.cacheMng));
-            Task.Run(async () => { await c.getCacheMarcas(); await c.getCacheModelos(); }).Wait();
         }
 
         /// <summary>Opens a Configuracion list from the menu (1 brands, 2 models) and waits for its rows.</summary>
         private static (T lista, SfDataGrid grid, MDIMain mdi) abrir<T>(int item, string grid) where T : Form
         {
-            var mdi = Ui.AbrirMdi();
-            Ui.PulsarMenu(Ui.Campo<Syncfusion.Windows.Forms.Tools.GroupView>(mdi, "gwConfiguracion"), item);
-            Ui.Esperar(() => mdi.MdiChildren.OfType<T>().Any());
-            var lista = mdi.MdiChildren.OfType<T>().First();
+            var lista = Ui.AbrirLista<T>("gwConfiguracion", item);
             var g = Ui.Campo<SfDataGrid>(lista, grid);
             Ui.Esperar(() => g.DataSource != null);
-            return (lista, g, mdi);
+            return (lista, g, (MDIMain)lista.MdiParent);
         }
 
         private static List<T> filas<T>(SfDataGrid g) => ((IEnumerable)g.DataSource).Cast<T>().ToList();
@@ -236,7 +225,7 @@ namespace appSistemas.Tests
             probar(() =>
             {
                 var id = nuevaMarca();
-                refrescarCache();
+                Ui.RecargarCache();
                 var (lista, g, mdi) = abrir<frmListaModelos>(2, "sfDgListaModelos");
                 var elegible = false;
                 Ui.AlAbrir<frmModelo>(f =>

@@ -23,7 +23,7 @@ namespace appSistemas.Tests
 
         public OrdenadoresTests()
         {
-            using var cn = EquiposUi.Conexion();
+            using var cn = Ui.Conexion();
             marca = cn.ExecuteScalar<int>("INSERT INTO marcas (Marca, ordenador) VALUES (@m, 1); SELECT LAST_INSERT_ID();", new { m });
             string sql = "INSERT INTO modelos (IdMarca, Modelo, ordenador) VALUES (@marca, @n, 1); SELECT LAST_INSERT_ID();";
             modelo = cn.ExecuteScalar<int>(sql, new { marca, n = m + "-M1" });
@@ -31,22 +31,22 @@ namespace appSistemas.Tests
             sql = "INSERT INTO usuarios (CodEmpleado, Nombre, Estado, Departamento) VALUES ('ZT', @n, 1, @d); SELECT LAST_INSERT_ID();";
             ana = cn.ExecuteScalar<int>(sql, new { n = m + " Ana", d = 1 });
             bea = cn.ExecuteScalar<int>(sql, new { n = m + " Bea", d = 3 });
-            EquiposUi.RecargarCache();
+            Ui.RecargarCache();
         }
 
         public void Dispose()
         {
-            using var cn = EquiposUi.Conexion();
+            using var cn = Ui.Conexion();
             cn.Execute(@"DELETE v FROM movordenador v JOIN ordenadores o ON o.Id = v.Ordenador WHERE o.Marca = @marca;
                 DELETE FROM ordenadores WHERE Marca = @marca; DELETE FROM modelos WHERE IdMarca = @marca;
                 DELETE FROM marcas WHERE Id = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@m, '%');", new { marca, m });
-            EquiposUi.RecargarCache();
+            Ui.RecargarCache();
         }
 
         /// <summary>A computer of the test's brand, with an active movement when a type is given.</summary>
         private int ordenador(string tipoMov = null, int? usuario = null, string codigo = null)
         {
-            using var cn = EquiposUi.Conexion();
+            using var cn = Ui.Conexion();
             int id = cn.ExecuteScalar<int>(@"INSERT INTO ordenadores (CodOrdenador, RAM, NSerie, TipoOrdenador, Marca, Modelo)
                 VALUES (@codigo, '8GB', @m, 1, @marca, @modelo); SELECT LAST_INSERT_ID();", new { codigo, m, marca, modelo });
             if (tipoMov != null)
@@ -57,7 +57,7 @@ namespace appSistemas.Tests
 
         private static (frmListaOrdenadores, SfDataGrid) abrirLista(int id)
         {
-            var lista = EquiposUi.AbrirLista<frmListaOrdenadores>("gwOrdenadores");
+            var lista = Ui.AbrirLista<frmListaOrdenadores>("gwOrdenadores");
             var grid = Ui.Campo<SfDataGrid>(lista, "sfDgListaOrdenadores");
             Ui.Esperar(() => fila(grid, id) != null);
             return (lista, grid);
@@ -208,20 +208,10 @@ namespace appSistemas.Tests
     /// <summary>Steps shared by the computer and phone tests.</summary>
     internal static class EquiposUi
     {
-        /// <summary>The main database, once the program's settings are read.</summary>
-        public static MySqlConnection Conexion() => Ui.Servicios != null ? new MySqlConnection(configuracion.datINFORMATICA) : null;
-
         public static int Contar(string sql, object param)
         {
-            using var cn = Conexion();
+            using var cn = Ui.Conexion();
             return cn.ExecuteScalar<int>(sql, param);
-        }
-
-        /// <summary>The cache the combos read, loaded again after the test's brands and models change.</summary>
-        public static void RecargarCache()
-        {
-            var cache = Ui.Servicios.GetService<cacheMng>();
-            Task.Run(async () => { await cache.getCacheMarcas(); await cache.getCacheModelos(); }).Wait();
         }
 
         private static Exception fallo;
@@ -245,15 +235,6 @@ namespace appSistemas.Tests
         {
             Ui.Llamar(lista, "frmBaseLista_KeyDown", lista, new KeyEventArgs(Keys.Control | tecla));
             comprobar();
-        }
-
-        /// <summary>Opens the first item of a menu group, as the user does.</summary>
-        public static T AbrirLista<T>(string grupo) where T : Form
-        {
-            var mdi = Ui.AbrirMdi();
-            Ui.PulsarMenu(Ui.Campo<GroupView>(mdi, grupo), 0);
-            Ui.Esperar(() => mdi.MdiChildren.OfType<T>().Any());
-            return mdi.MdiChildren.OfType<T>().First();
         }
 
         private static DataGridViewRow Fila(SfDataGrid grid, object item) =>

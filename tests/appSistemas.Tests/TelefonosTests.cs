@@ -18,7 +18,7 @@ namespace appSistemas.Tests
 
         public TelefonosTests()
         {
-            using var cn = EquiposUi.Conexion();
+            using var cn = Ui.Conexion();
             string sql = "INSERT INTO marcas (Marca, telefono, TipoTel) VALUES (@n, 1, @t); SELECT LAST_INSERT_ID();";
             movil = cn.ExecuteScalar<int>(sql, new { n = m + "-movil", t = 1 });
             wifi = cn.ExecuteScalar<int>(sql, new { n = m + "-wifi", t = 2 });
@@ -28,22 +28,22 @@ namespace appSistemas.Tests
             sql = "INSERT INTO usuarios (CodEmpleado, Nombre, Estado) VALUES ('ZT', @n, 1); SELECT LAST_INSERT_ID();";
             ana = cn.ExecuteScalar<int>(sql, new { n = m + " Ana" });
             bea = cn.ExecuteScalar<int>(sql, new { n = m + " Bea" });
-            EquiposUi.RecargarCache();
+            Ui.RecargarCache();
         }
 
         public void Dispose()
         {
-            using var cn = EquiposUi.Conexion();
+            using var cn = Ui.Conexion();
             cn.Execute(@"DELETE v FROM movtelefono v JOIN telefonos t ON t.Id = v.Telefono WHERE t.Marca IN (@movil, @wifi);
                 DELETE FROM telefonos WHERE Marca IN (@movil, @wifi); DELETE FROM modelos WHERE IdMarca IN (@movil, @wifi);
                 DELETE FROM marcas WHERE Id IN (@movil, @wifi); DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@m, '%');", new { movil, wifi, m });
-            EquiposUi.RecargarCache();
+            Ui.RecargarCache();
         }
 
         /// <summary>A phone of the test's brand (type MOVIL) with memory and comments, given to the user when there is one.</summary>
         private int telefono(int? usuario = null)
         {
-            using var cn = EquiposUi.Conexion();
+            using var cn = Ui.Conexion();
             int id = cn.ExecuteScalar<int>(@"INSERT INTO telefonos (TipoTelefono, Marca, Modelo, Imei, MemInterna, Comentarios)
                 VALUES (1, @movil, @modelo, @m, '128GB', 'nota'); SELECT LAST_INSERT_ID();", new { movil, modelo, m });
             if (usuario != null) entregar(id, usuario.Value);
@@ -52,14 +52,14 @@ namespace appSistemas.Tests
 
         private static void entregar(int id, int usuario)
         {
-            using var cn = EquiposUi.Conexion();
+            using var cn = Ui.Conexion();
             cn.Execute(@"UPDATE movtelefono SET activo = 0 WHERE Telefono = @id; INSERT INTO movtelefono (Telefono, Fecha, TipoMovimiento, FechaMov, Usuario, activo)
                 VALUES (@id, CURDATE(), 'Entrega', CURDATE(), @usuario, 1)", new { id, usuario });
         }
 
         private static (frmListaTelefonos, SfDataGrid) abrirLista(int id)
         {
-            var lista = EquiposUi.AbrirLista<frmListaTelefonos>("gwTelefonos");
+            var lista = Ui.AbrirLista<frmListaTelefonos>("gwTelefonos");
             var grid = Ui.Campo<SfDataGrid>(lista, "sfDgListaTelefonos");
             Ui.Esperar(() => fila(grid, id) != null);
             return (lista, grid);

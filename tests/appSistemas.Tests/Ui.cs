@@ -3,7 +3,9 @@ using System.Globalization;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using appSistemas.Formularios;
+using Configuracion;
 using Datos.Servicios;
+using MySqlConnector;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace appSistemas.Tests
@@ -75,6 +77,29 @@ namespace appSistemas.Tests
             AlAbrir<frmSplash>(f => f.Close());
             mdi.Show();
             return mdi;
+        }
+
+        /// <summary>Opens a list from its item of a menu group, in a new main window.</summary>
+        public static T AbrirLista<T>(string grupo, int item = 0) where T : Form
+        {
+            var mdi = AbrirMdi();
+            PulsarMenu(Campo<Syncfusion.Windows.Forms.Tools.GroupView>(mdi, grupo), item);
+            Esperar(() => mdi.MdiChildren.OfType<T>().Any());
+            return mdi.MdiChildren.OfType<T>().First();
+        }
+
+        /// <summary>The main database, as the program's settings name it.</summary>
+        public static MySqlConnection Conexion()
+        {
+            _ = Servicios;
+            return new MySqlConnection(configuracion.datINFORMATICA);
+        }
+
+        /// <summary>Reloads the cached brands and models (off the UI thread), as the lists do after a change.</summary>
+        public static void RecargarCache()
+        {
+            var cache = Servicios.GetService<cacheMng>();
+            Task.Run(async () => { await cache.getCacheMarcas(); await cache.getCacheModelos(); }).GetAwaiter().GetResult();
         }
 
         /// <summary>Pumps messages until the condition holds (the screens load their data asynchronously).</summary>

@@ -23,8 +23,7 @@ namespace appSistemas.Tests
 
         private static T db<T>(Func<MySqlConnection, T> accion)
         {
-            clsConfigEvents.ReadConfig();
-            using var cn = new MySqlConnection(configuracion.datINFORMATICA);
+            using var cn = Ui.Conexion();
             return accion(cn);
         }
 
