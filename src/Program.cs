@@ -37,7 +37,35 @@ namespace appSistemas
                 MessageBox.Show(e.Exception.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             };
             services.GetService<cacheMng>().getCacheAll().GetAwaiter().GetResult();
+            instalarContexto();
             Application.Run(new MDIMain(services));
+        }
+
+        /// <summary>
+        /// Makes the UI thread's context hand what an async void handler throws to ThreadException, as
+        /// .NET does on Windows: Mono's WinForms context keeps the exception of a posted callback.
+        /// </summary>
+        internal static void instalarContexto()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new contextoUI(new WindowsFormsSynchronizationContext()));
+        }
+
+        private sealed class contextoUI : SynchronizationContext
+        {
+            private readonly SynchronizationContext winForms;
+
+            public contextoUI(SynchronizationContext winForms) => this.winForms = winForms;
+
+            public override void Post(SendOrPostCallback d, object state) => winForms.Post(_ =>
+            {
+                try { d(state); }
+                catch (Exception e) { Application.OnThreadException(e); }
+            }, null);
+
+            public override void Send(SendOrPostCallback d, object state) => winForms.Send(d, state);
+
+            public override SynchronizationContext CreateCopy() => new contextoUI(winForms.CreateCopy());
         }
 
         /// <summary>The services the screens resolve.</summary>

@@ -99,7 +99,8 @@ namespace appSistemas.Formularios
 
                 // The position is saved before the dialog opens so the same row can be selected
                 // again once getData has replaced the data source.
-                actualrow = sfDgListaMarcas.SelectedIndex;
+                // Kept apart from actualrow, which QueryRowStyle overwrites while the grid is rebound.
+                int rw = sfDgListaMarcas.SelectedIndex;
                 using (frmMarca fMarca = new frmMarca(serviceProvider))
                 {
                     MDIMain mDIMain = (MDIMain)this.MdiParent;
@@ -112,7 +113,7 @@ namespace appSistemas.Formularios
                         await getData();
                         await cacheMng.getCacheMarcas();
 
-                        sfDgListaMarcas.SelectedIndex = actualrow;
+                        sfDgListaMarcas.SelectedIndex = rw;
                     }
                 }
             }

@@ -51,6 +51,11 @@ namespace appSistemas.Formularios {
             }
         }
 
+        // Aceptar gives the typed text, as Enter does.
+        public override void btnOk_Click(object sender, EventArgs e) {
+            textResult = mcTextBox1.Text;
+        }
+
         protected override void Dispose(bool disposing) {
             if (disposing && components != null) {
                 components.Dispose();

@@ -83,7 +83,8 @@ namespace appSistemas.Formularios
 
                 // The selected row is kept so it can be selected again once the reloaded list has
                 // been bound.
-                actualrow = sfDgListaModelos.SelectedIndex;
+                // Kept apart from actualrow, which QueryRowStyle overwrites while the grid is rebound.
+                int rw = sfDgListaModelos.SelectedIndex;
                 using (frmModelo fModelo = new frmModelo(serviceProvider))
                 {
                     MDIMain Mdi = (MDIMain)this.MdiParent;
@@ -95,7 +96,7 @@ namespace appSistemas.Formularios
                         // reflect the edit before the row is selected again.
                         await getData();
                         await cacheMng.getCacheModelos();
-                        sfDgListaModelos.SelectedIndex = actualrow;
+                        sfDgListaModelos.SelectedIndex = rw;
                     }
                 }
             }

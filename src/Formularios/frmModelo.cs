@@ -167,7 +167,7 @@ public partial class frmModelo : frmBaseDetalle
             if (modelo.Imagen != null) modelo.Imagen = ImgToByteArr(pbModelo.Image);
 
             //Si estamos creando nuevo modelo hacemos la asignación de la marca seleccinada en el combobox
-            if (modoTrabajo == enmModoTrabajo.Nuevo) modelo.IdMarca = marca.Id;
+            if (modoTrabajo == enmModoTrabajo.Nuevo) modelo.IdMarca = marca?.Id ?? 0;
 
             //Estas validaciones solo deberían saltar en modo Nuevo
             if (modelo.IdMarca == 0)

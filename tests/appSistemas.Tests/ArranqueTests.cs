@@ -43,6 +43,19 @@ namespace appSistemas.Tests
             });
         }
 
+        [Fact]
+        public void Ctrl_X_with_no_row_selected_shows_the_lists_message()
+        {
+            Ui.Run(() =>
+            {
+                var lista = Ui.AbrirLista<frmListaOrdenadores>("gwOrdenadores");
+                Ui.Errores.Clear();
+                // The async handler throws before its first await: the message goes through the start's context.
+                Ui.Llamar(lista, "frmBaseLista_KeyDown", lista, new KeyEventArgs(Keys.Control | Keys.X));
+                Ui.Esperar(() => Ui.Errores.Contains("Seleccione un ordenador de la lista"));
+            });
+        }
+
         [Theory]
         [InlineData("gwEnvios", 0, "frmListaEnvios")]
         [InlineData("gwUsuarios", 0, "frmListaUsuarios")]

@@ -53,6 +53,21 @@ namespace appSistemas.Tests
         }
 
         [Fact]
+        public void Closing_the_main_window_keeps_the_settings_it_did_not_change()
+        {
+            var settings = Settings.Default;
+            var (usuario, pass) = (settings.MDUser, settings.MDPass);
+            Ui.Run(() =>
+            {
+                var mdi = Ui.AbrirMdi();
+                Ui.Responder(DialogResult.Yes);
+                mdi.Close();
+            });
+            settings.Reload();
+            Assert.Equal((usuario, pass), (settings.MDUser, settings.MDPass));
+        }
+
+        [Fact]
         public void The_configuration_dialog_saves_what_it_edits_in_the_settings()
         {
             var settings = Settings.Default;

@@ -27,7 +27,8 @@ namespace appSistemas.Tests
         {
             using var cn = Ui.Conexion();
             cn.Execute(@"DELETE m FROM movordenador m JOIN ordenadores o ON o.Id = m.Ordenador WHERE o.NSerie = @marca;
-                DELETE FROM ordenadores WHERE NSerie = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@marca, '%');
+                DELETE FROM ordenadores WHERE NSerie = @marca;
+                DELETE m FROM movtelefono m JOIN telefonos t ON t.Id = m.Telefono WHERE t.NoSerie = @marca; DELETE FROM telefonos WHERE NoSerie = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@marca, '%');
                 DELETE FROM modelos WHERE Modelo = @marca; DELETE FROM marcas WHERE Marca = @marca;", new { marca });
         }
 
@@ -77,18 +78,25 @@ namespace appSistemas.Tests
             finally { limpiar(); }
         }
 
+        /// <summary>A computer of a brand and model of this test's mark.</summary>
+        private async Task<dtoOrdenadores> nuevoOrdenador()
+        {
+            var m = new dtoMarcas { Marca = marca, ordenador = true, telefono = true };
+            await ci.SaveMarcaAsync(m);
+            var mo = new dtoModelos { IdMarca = m.Id, Modelo = marca, ordenador = true, telefono = true };
+            await ci.SaveModeloAsync(mo);
+            var pc = new dtoOrdenadores { NSerie = marca, TipoOrdenador = 1, Marca = m.Id, Modelo = mo.Id };
+            await ci.SaveOrdenadorAsync(pc);
+            return pc;
+        }
+
         [Fact]
         public async Task New_movement_replaces_the_active_one()
         {
             try
             {
                 var usuario = await nuevoUsuario("-mov", 1);
-                var m = new dtoMarcas { Marca = marca, ordenador = true };
-                await ci.SaveMarcaAsync(m);
-                var mo = new dtoModelos { IdMarca = m.Id, Modelo = marca, ordenador = true };
-                await ci.SaveModeloAsync(mo);
-                var pc = new dtoOrdenadores { NSerie = marca, TipoOrdenador = 1, Marca = m.Id, Modelo = mo.Id };
-                await ci.SaveOrdenadorAsync(pc);
+                var pc = await nuevoOrdenador();
 
                 var entrega = new dtoMovOrdenador { Fecha = DateTime.Today, TipoMovimiento = "Entrega", Usuario = usuario.Id, CodOrdenador = "PC-1" };
                 await ci.createNewMovOrdenadorAsync(pc, entrega);
@@ -108,6 +116,44 @@ namespace appSistemas.Tests
                 Assert.Equal("BAJA", leido.CodOrdenador);
                 Assert.Equal(marca, leido.ModeloNavigation.Modelo);
                 Assert.Single(leido.MovOrdenador, x => x.activo);
+            }
+            finally { limpiar(); }
+        }
+
+        [Fact]
+        public async Task A_movement_with_no_code_carries_the_computers_code()
+        {
+            try
+            {
+                var pc = await nuevoOrdenador();
+                await ci.createNewMovOrdenadorAsync(pc, new dtoMovOrdenador { Fecha = DateTime.Today, TipoMovimiento = "Entrega", CodOrdenador = "TCPC11" });
+                await ci.createNewMovOrdenadorAsync(pc, new dtoMovOrdenador { Fecha = DateTime.Today, TipoMovimiento = "Reparacion", CodOrdenador = "" });
+
+                Assert.Equal("TCPC11", (await ci.GetActiveMovOrdenadorAsync(pc.Id, CancellationToken.None)).CodOrdenador);
+                Assert.Equal("TCPC11", (await ci.GetOrdenadorAsync(pc.Id, CancellationToken.None)).CodOrdenador);
+            }
+            finally { limpiar(); }
+        }
+
+        [Fact]
+        public async Task A_deleted_computer_or_phone_is_no_longer_on_its_holders_file()
+        {
+            try
+            {
+                var usuario = await nuevoUsuario("-del", 1);
+                var pc = await nuevoOrdenador();
+                var tel = new dtoTelefonos { TipoTelefono = 1, Marca = pc.Marca, Modelo = pc.Modelo, NoSerie = marca };
+                await ci.SaveTelefonoAsync(tel);
+                await ci.createNewMovOrdenadorAsync(pc, new dtoMovOrdenador { Fecha = DateTime.Today, TipoMovimiento = "Entrega", Usuario = usuario.Id });
+                await ci.createNewMovTelefonoAsync(tel, new dtoMovTelefono { Fecha = DateTime.Today, TipoMovimiento = "Entrega", Usuario = usuario.Id });
+                Assert.NotNull(await ci.GetActiveMovOrdenadorUserAsync(usuario.Id, CancellationToken.None));
+                Assert.NotNull(await ci.GetActiveMovTelefonoUserAsync(usuario.Id, CancellationToken.None));
+
+                Assert.True(await ci.DeleteOrdenadorAsync(pc.Id));
+                Assert.True(await ci.DeleteTelefonoAsync(tel.Id));
+
+                Assert.Null(await ci.GetActiveMovOrdenadorUserAsync(usuario.Id, CancellationToken.None));
+                Assert.Null(await ci.GetActiveMovTelefonoUserAsync(usuario.Id, CancellationToken.None));
             }
             finally { limpiar(); }
         }

@@ -117,6 +117,28 @@ namespace appSistemas.Tests
         }
 
         [Fact]
+        public void A_password_typed_and_given_with_Aceptar_is_set()
+        {
+            Ui.Run(() =>
+            {
+                var frm = buscar("mlopez");
+                Ui.Esperar(() => texto(frm, "txtEmailUser") == "mlopez@sistemas.local");
+                Ui.AlAbrir<frmEntradaDatos>(f =>
+                {
+                    Ui.Campo<mcTextBox>(f, "mcTextBox1").Text = "Tecleada#1";
+                    Ui.Responder(DialogResult.Yes);
+                    Ui.Campo<Button>(f, "btnOk").PerformClick();
+                });
+                Ui.Llamar(frm, "txtEmailPass_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("Nueva Contraseña <Tecleada#1>")));
+
+                frm.btnFind.PerformClick();
+                Ui.Esperar(() => texto(frm, "txtEmailPass") != "Tecleada#1");
+                Assert.Equal("Tecleada#1", Ui.Campo<dtoUserDetail>(frm, "usuario").Password);
+            });
+        }
+
+        [Fact]
         public void Switching_the_webmail_changes_the_IntraComm_row()
         {
             var intracomm = Ui.Servicios.GetService<IConsultasDbIntracomm>();

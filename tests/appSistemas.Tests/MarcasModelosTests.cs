@@ -256,6 +256,25 @@ namespace appSistemas.Tests
         }
 
         [Fact]
+        public void Saving_a_new_model_with_no_brand_is_refused_with_a_message()
+        {
+            probar(() =>
+            {
+                var (lista, _, _) = abrir<frmListaModelos>(2, "sfDgListaModelos");
+                List<string> avisos = null;
+                Ui.AlAbrir<frmModelo>(f =>
+                {
+                    Ui.Campo<mcTextBox>(f, "txtModelo").Text = nombre;
+                    f.btnGuardar.PerformClick();
+                    Ui.Esperar(() => (avisos = Ui.Popups()).Count > 0);
+                    f.btnCancelar.PerformClick();
+                });
+                lista.NuevoRegistro();
+                Assert.Contains(avisos, a => a.Contains("Debe seleccionar una marca"));
+            });
+        }
+
+        [Fact]
         public void Viewing_a_model_shows_its_values()
         {
             probar(() =>

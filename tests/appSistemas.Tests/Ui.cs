@@ -41,7 +41,7 @@ namespace appSistemas.Tests
                 // As in the program, an exception thrown by a handler is the message the user sees.
                 Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
                 Application.ThreadException += (s, e) => Errores.Add(e.Exception.Message);
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                Program.instalarContexto();
                 foreach (var accion in cola.GetConsumingEnumerable()) accion();
             }) { IsBackground = true };
             hilo.SetApartmentState(ApartmentState.STA);

@@ -144,7 +144,7 @@ namespace appSistemas.Tests
         {
             try
             {
-                int id = usuario("Editar", tipo: 1, zona: 1), ultimo = usuario("Ultimo");
+                int id = usuario("Editar", tipo: 1, dep: 1, zona: 1), ultimo = usuario("Ultimo");
                 string abierto = null;
                 Ui.Run(() =>
                 {
@@ -159,6 +159,7 @@ namespace appSistemas.Tests
                         control<mcTextBox>(f, "txtNombre").Text = marca + " Cambiado";
                         control<mcTextBox>(f, "txtTelf1").Text = "981555000";
                         control<mcComboBox>(f, "cboZona").SelectedValue = 3;
+                        control<mcComboBox>(f, "cboDepartamento").SelectedValue = 3;
                         f.btnGuardar.PerformClick();
                     });
                     Ui.Llamar(lista, "frmBaseLista_KeyDown", lista, new KeyEventArgs(Keys.Control | Keys.E));
@@ -167,7 +168,7 @@ namespace appSistemas.Tests
                 });
                 Assert.Equal(marca + " Editar", abierto);
                 var guardado = leer(id);
-                Assert.Equal((marca + " Cambiado", "981555000", (int?)3), (guardado.Nombre, guardado.Telefono1, guardado.Zona));
+                Assert.Equal((marca + " Cambiado", "981555000", (int?)3, 3), (guardado.Nombre, guardado.Telefono1, guardado.Zona, guardado.Departamento));
             }
             finally { limpiar(); }
         }

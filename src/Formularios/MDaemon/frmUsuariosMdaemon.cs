@@ -609,6 +609,8 @@ namespace appSistemas.Formularios.MDaemon
 
         private async void frmUsuariosMdaemon_KeyDown(object sender, KeyEventArgs e)
         {
+            // The form sees the key first (KeyPreview): the user box's own handler must not act on it again.
+            e.Handled = e.KeyCode is Keys.F1 or Keys.F2 or Keys.F8;
             switch (e.KeyCode)
             {
                 case Keys.N:

@@ -219,13 +219,14 @@ namespace Datos.Servicios.Informatica
             (await leerMovOrdenador("m.Ordenador = @idOrdenador AND m.activo = 1", new { idOrdenador }, cancellationToken))?.FirstOrDefault();
 
         public async Task<dtoMovOrdenador> GetActiveMovOrdenadorUserAsync(int idUsuario, CancellationToken cancellationToken) =>
-            (await leerMovOrdenador("m.Usuario = @idUsuario AND m.activo = 1", new { idUsuario }, cancellationToken))?.FirstOrDefault();
+            (await leerMovOrdenador("m.Usuario = @idUsuario AND m.activo = 1 AND m.Ordenador IN (SELECT Id FROM ordenadores WHERE deleted = 0)", new { idUsuario }, cancellationToken))?.FirstOrDefault();
 
         public async Task createNewMovOrdenadorAsync(dtoOrdenadores ordenador, dtoMovOrdenador mov)
         {
             mov.Ordenador = ordenador.Id;
             mov.activo = true;
-            var codigo = string.IsNullOrEmpty(mov.CodOrdenador) ? ordenador.CodOrdenador : mov.CodOrdenador;
+            if (string.IsNullOrEmpty(mov.CodOrdenador)) mov.CodOrdenador = ordenador.CodOrdenador;
+            var codigo = mov.CodOrdenador;
             var baja = ordenador.Baja || mov.TipoMovimiento == enmTiposMovimiento.Baja.ToString();
             using (var cn = conexion())
             {
@@ -287,7 +288,7 @@ namespace Datos.Servicios.Informatica
             (await leerMovTelefono("m.Telefono = @idTelefono AND m.activo = 1", new { idTelefono }, cancellationToken))?.FirstOrDefault();
 
         public async Task<dtoMovTelefono> GetActiveMovTelefonoUserAsync(int idUsuario, CancellationToken cancellationToken) =>
-            (await leerMovTelefono("m.Usuario = @idUsuario AND m.activo = 1", new { idUsuario }, cancellationToken))?.FirstOrDefault();
+            (await leerMovTelefono("m.Usuario = @idUsuario AND m.activo = 1 AND m.Telefono IN (SELECT Id FROM telefonos WHERE deleted = 0)", new { idUsuario }, cancellationToken))?.FirstOrDefault();
 
         public async Task createNewMovTelefonoAsync(dtoTelefonos telefono, dtoMovTelefono mov)
         {
