@@ -226,7 +226,6 @@ namespace Datos.Servicios.Informatica
             mov.Ordenador = ordenador.Id;
             mov.activo = true;
             if (string.IsNullOrEmpty(mov.CodOrdenador)) mov.CodOrdenador = ordenador.CodOrdenador;
-            var codigo = mov.CodOrdenador;
             var baja = ordenador.Baja || mov.TipoMovimiento == enmTiposMovimiento.Baja.ToString();
             using (var cn = conexion())
             {
@@ -235,11 +234,11 @@ namespace Datos.Servicios.Informatica
                 {
                     await cn.ExecuteAsync("UPDATE movordenador SET activo = 0 WHERE Ordenador = @Ordenador AND activo = 1", mov, tx);
                     mov.Id = await cn.ExecuteScalarAsync<int>(insertar("movordenador", camposMovOrdenador), mov, tx);
-                    await cn.ExecuteAsync("UPDATE ordenadores SET CodOrdenador = @codigo, Baja = @baja WHERE Id = @Id", new { codigo, baja, ordenador.Id }, tx);
+                    await cn.ExecuteAsync("UPDATE ordenadores SET CodOrdenador = @CodOrdenador, Baja = @baja WHERE Id = @Id", new { mov.CodOrdenador, baja, ordenador.Id }, tx);
                     await tx.CommitAsync();
                 }
             }
-            ordenador.CodOrdenador = codigo;
+            ordenador.CodOrdenador = mov.CodOrdenador;
             ordenador.Baja = baja;
         }
 
