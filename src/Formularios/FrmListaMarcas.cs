@@ -292,10 +292,11 @@ namespace appSistemas.Formularios
         {
             sfDgListaMarcas.SelectedIndex = sfDgListaMarcas.SelectedIndex + 1;
 
-            // Moving past the end is clamped to RowCount.
-            if (sfDgListaMarcas.SelectedIndex > sfDgListaMarcas.RowCount)
+            // Moving past the end is clamped to the last record.
+            int ultimo = DataGridIndexResolver.ResolveToRecordIndex(sfDgListaMarcas.TableControl, sfDgListaMarcas.RowCount - 1);
+            if (sfDgListaMarcas.SelectedIndex > ultimo)
             {
-                sfDgListaMarcas.SelectedIndex = sfDgListaMarcas.RowCount;
+                sfDgListaMarcas.SelectedIndex = ultimo;
             }
         }
 
@@ -329,7 +330,8 @@ namespace appSistemas.Formularios
                     e.Handled = true;
                     // The logo is drawn at 20x20 pixels, 3 pixels in from the cell's top-left
                     // corner.
-                    e.Graphics.DrawImage(FuncionesGlobales.ByteArrToImage(marca.Logo), e.Bounds.X+3, e.Bounds.Y+3, 20, 20);
+                    using (Image logo = FuncionesGlobales.ByteArrToImage(marca.Logo))
+                        e.Graphics.DrawImage(logo, e.Bounds.X+3, e.Bounds.Y+3, 20, 20);
                 }
             }
         }

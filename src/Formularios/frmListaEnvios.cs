@@ -228,8 +228,9 @@ namespace appSistemas.Formularios
         internal override void btnNavNext_Click(object sender, EventArgs e)
         {
             sfDgListaEnvios.SelectedIndex += 1;
-            if (sfDgListaEnvios.SelectedIndex > sfDgListaEnvios.RowCount)
-                sfDgListaEnvios.SelectedIndex = sfDgListaEnvios.RowCount;
+            int ultimo = Syncfusion.WinForms.DataGrid.DataGridIndexResolver.ResolveToRecordIndex(sfDgListaEnvios.TableControl, sfDgListaEnvios.RowCount - 1);
+            if (sfDgListaEnvios.SelectedIndex > ultimo)
+                sfDgListaEnvios.SelectedIndex = ultimo;
         }
 
         internal override void btnNavPrevious_Click(object sender, EventArgs e)

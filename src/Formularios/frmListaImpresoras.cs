@@ -343,9 +343,10 @@ namespace appSistemas.Formularios
 		internal override void btnNavNext_Click(object sender, EventArgs e)
 		{
 			this.sfDgListaImpresoras.SelectedIndex += 1;
-			if (sfDgListaImpresoras.SelectedIndex > this.sfDgListaImpresoras.RowCount)
+			int ultimo = DataGridIndexResolver.ResolveToRecordIndex(sfDgListaImpresoras.TableControl, sfDgListaImpresoras.RowCount - 1);
+			if (sfDgListaImpresoras.SelectedIndex > ultimo)
 			{
-				sfDgListaImpresoras.SelectedIndex = this.sfDgListaImpresoras.RowCount;
+				sfDgListaImpresoras.SelectedIndex = ultimo;
 			}
 		}
 

@@ -298,9 +298,10 @@ namespace appSistemas.Formularios
         internal override void btnNavNext_Click(object sender, EventArgs e)
         {
             sfDgListaModelos.SelectedIndex += 1;
-            if (sfDgListaModelos.SelectedIndex > sfDgListaModelos.RowCount)
+            int ultimo = Syncfusion.WinForms.DataGrid.DataGridIndexResolver.ResolveToRecordIndex(sfDgListaModelos.TableControl, sfDgListaModelos.RowCount - 1);
+            if (sfDgListaModelos.SelectedIndex > ultimo)
             {
-                sfDgListaModelos.SelectedIndex = sfDgListaModelos.RowCount;
+                sfDgListaModelos.SelectedIndex = ultimo;
             }
         }
 

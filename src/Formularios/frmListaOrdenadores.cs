@@ -171,8 +171,10 @@ namespace appSistemas.Formularios
         }
         public override async void EliminarRegistro()
         {
-            // The index is read before the reload, because getData rebinds the grid.
+            // The index is read before the reload, because getData rebinds the grid. The machine is
+            // the selected one, however the selection moved.
             int rw = sfDgListaOrdenadores.SelectedIndex;
+            ordenadorActual = sfDgListaOrdenadores.SelectedItem as dtoOrdenadores;
             if (ordenadorActual is null)
             {
                 throw new Exception("Seleccione un ordenador de la lista");
@@ -282,9 +284,8 @@ namespace appSistemas.Formularios
         }
         public override async void NuevoMovimiento()
         {
-            // The check is on the grid selection, while the movement form receives ordenadorActual
-            // from the last click.
-            if (sfDgListaOrdenadores.SelectedItem is not dtoOrdenadores)
+            // The movement is recorded against the selected machine, however the selection moved.
+            if (sfDgListaOrdenadores.SelectedItem is not dtoOrdenadores ordenador)
             {
                 showPopUp("Movimientos", "Debe seleccionar un ordenador de la lista", 3,
                     Properties.Resources.Info_64x64);
@@ -296,7 +297,7 @@ namespace appSistemas.Formularios
                 using (var fMvOrdenador = new frmMovOrdenador(serviceProvider))
                 {
                     var mdi = (MDIMain)MdiParent;
-                    fMvOrdenador.ordenador = ordenadorActual;
+                    fMvOrdenador.ordenador = ordenador;
                     fMvOrdenador.modoTrabajo = enmModoTrabajo.Insercion;
                     mdi.openDialogForm(fMvOrdenador);
                     if (fMvOrdenador.refreshList)
@@ -401,9 +402,8 @@ namespace appSistemas.Formularios
             // Index 0 is excluded, so a click on it leaves the current machine unchanged.
             if (e.DataRow.RowIndex > 0)
             {
-                // ordenadorActual is set only by clicks here and in CellClick. verDetalle,
-                // EliminarRegistro, NuevoRegistro and NuevoMovimiento work on this value, not on
-                // the grid selection.
+                // ordenadorActual is set by clicks here and in CellClick. verDetalle and
+                // NuevoRegistro work on this value; EliminarRegistro reads it from the selection.
                 ordenadorActual = e.DataRow.RowData as dtoOrdenadores;
                 actualrow = e.DataRow.RowIndex;
                 verDetalle();
@@ -494,7 +494,7 @@ namespace appSistemas.Formularios
         }
         public override void btnNewMov_Click(object sender, EventArgs e)
         {
-            EditarRegistro();
+            NuevoMovimiento();
         }
         public override async void btnRefresh_Click(object sender, EventArgs e)
         {
@@ -542,9 +542,10 @@ namespace appSistemas.Formularios
         internal override void btnNavNext_Click(object sender, EventArgs e)
         {
             sfDgListaOrdenadores.SelectedIndex = sfDgListaOrdenadores.SelectedIndex + 1;
-            if (sfDgListaOrdenadores.SelectedIndex > sfDgListaOrdenadores.RowCount)
+            int ultimo = DataGridIndexResolver.ResolveToRecordIndex(sfDgListaOrdenadores.TableControl, sfDgListaOrdenadores.RowCount - 1);
+            if (sfDgListaOrdenadores.SelectedIndex > ultimo)
             {
-                sfDgListaOrdenadores.SelectedIndex = sfDgListaOrdenadores.RowCount;
+                sfDgListaOrdenadores.SelectedIndex = ultimo;
             }
         }
         internal override void btnNavPrevious_Click(object sender, EventArgs e)

@@ -371,10 +371,11 @@ namespace appSistemas.Formularios
         internal override void btnNavNext_Click(object sender, EventArgs e)
         {
             sfDgListaTelefonos.SelectedIndex = sfDgListaTelefonos.SelectedIndex + 1;
-            // SelectedIndex is clamped so that Next on the last row does not run past RowCount.
-            if (sfDgListaTelefonos.SelectedIndex > sfDgListaTelefonos.RowCount)
+            // SelectedIndex is clamped so that Next on the last record stays on it.
+            int ultimo = DataGridIndexResolver.ResolveToRecordIndex(sfDgListaTelefonos.TableControl, sfDgListaTelefonos.RowCount - 1);
+            if (sfDgListaTelefonos.SelectedIndex > ultimo)
             {
-                sfDgListaTelefonos.SelectedIndex = sfDgListaTelefonos.RowCount;
+                sfDgListaTelefonos.SelectedIndex = ultimo;
             }
         }
         internal override void btnNavPrevious_Click(object sender, EventArgs e)

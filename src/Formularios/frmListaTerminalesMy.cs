@@ -95,8 +95,9 @@ namespace appSistemas.Formularios
         protected override void btnNext_Click(object sender, EventArgs e)
         {
             SfDgListTerms.SelectedIndex += 1;
-            // The new index is checked against RowCount itself.
-            if (SfDgListTerms.SelectedIndex > SfDgListTerms.RowCount) { SfDgListTerms.SelectedIndex = SfDgListTerms.RowCount;  }
+            // The new index is checked against the last record.
+            int ultimo = DataGridIndexResolver.ResolveToRecordIndex(SfDgListTerms.TableControl, SfDgListTerms.RowCount - 1);
+            if (SfDgListTerms.SelectedIndex > ultimo) { SfDgListTerms.SelectedIndex = ultimo;  }
         }
 
         protected override void btnLast_Click(object sender, EventArgs e)

@@ -150,6 +150,26 @@ namespace appSistemas.Tests
             });
         }
 
+        [Fact]
+        public void Ctrl_S_and_Ctrl_X_take_the_computer_reached_with_Next_not_the_one_clicked_before()
+        {
+            int primero = ordenador(), segundo = ordenador();
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(segundo);
+                EquiposUi.Pulsar(grid, fila(grid, primero));
+                lista.btnNavNext.PerformClick();
+                dtoOrdenadores elegido = null;
+                EquiposUi.AlAbrir<frmMovOrdenador>(f => { elegido = f.ordenador; f.Close(); });
+                EquiposUi.Tecla(lista, Keys.S);
+                Assert.Equal(segundo, elegido?.Id);
+                string pregunta = null;
+                Ui.Responder(DialogResult.No, t => pregunta = t);
+                EquiposUi.Tecla(lista, Keys.X);
+                Assert.Contains($"Deseas Borrar el ordenador {segundo}", pregunta);
+            });
+        }
+
         /// <summary>Opens the movements form with Ctrl plus the key on the computer and runs the steps inside it.</summary>
         private static void movimientos(frmListaOrdenadores lista, SfDataGrid grid, int id, Keys tecla, Action<frmMovOrdenador, SfDataGrid> pasos)
         {
