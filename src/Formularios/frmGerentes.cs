@@ -97,6 +97,8 @@ namespace appSistemas.Formularios
                     lJefesV = lUsers.Where(j => j.SupervisorJV == true && j.idTipoUsuario > 20 && j.idTipoUsuario < 30).ToList();
                 }
             }
+            lvJefesV.Columns.Clear();
+            lvJefesVS.Columns.Clear();
             lvJefesV.Columns.Add("Id", 300, HorizontalAlignment.Left);
             lvJefesV.Columns.Add("Nombre", 300, HorizontalAlignment.Left);
             lvJefesVS.Columns.Add("Id", 300, HorizontalAlignment.Left);
@@ -104,7 +106,8 @@ namespace appSistemas.Formularios
             lvJefesV.Items.Clear();
             lvJefesVS.Items.Clear();
 
-            foreach (var _jv in lJefesV)
+            // Supervisors already assigned to this manager are listed only on the right.
+            foreach (var _jv in lJefesV.Where(v => v.IdGerente != gerenteActual.IdUsuario))
             {
                 var _itemlv = new ListViewItem(_jv.Nombre);
                 // Tag keeps the user id with the row so it survives moving between lists. The
@@ -113,8 +116,6 @@ namespace appSistemas.Formularios
                 _itemlv.SubItems.Add(_jv.Id.ToString());
                 lvJefesV.Items.Add(_itemlv);
             }
-            // Assigned supervisors are picked from lJefesV, so each one also stays listed on the
-            // left.
             lJefesVSel = lJefesV.Where(v => v.IdGerente == gerenteActual.IdUsuario).ToList();
             foreach (var _jv in lJefesVSel)
             {

@@ -155,6 +155,7 @@ namespace appSistemas.Formularios
                     if (mdiMain.openDialogForm(fusuario) == DialogResult.OK)
                     {
                         await getData();
+                        sfDgListaUsuarios.SelectedIndex = actualrow;
                         showPopUp("Cambios en datos de usuario  " + usuarioActual.CodEmpleado, "Los cambios se han grabado correctamente", 3, Resources.Info_64x64);
                     }
                 }
@@ -342,10 +343,10 @@ namespace appSistemas.Formularios
                         usuarioact.Baja = act.BAJA;
                         // A missing ESTADO is saved as 1.
                         usuarioact.Estado = act.ESTADO ?? 1;
-                        usuarioact.Extension = act.EXTENSION.Trim().getZeroValue();
-                        usuarioact.Telefono1 = act.TELEFONO1.Trim().getZeroValue();
-                        usuarioact.ExtMovil = act.CCEXTENSION.Trim().getZeroValue();
-                        usuarioact.Movil = act.MOVILE.Trim().getZeroValue();
+                        usuarioact.Extension = (act.EXTENSION?.Trim()).getZeroValue();
+                        usuarioact.Telefono1 = (act.TELEFONO1?.Trim()).getZeroValue();
+                        usuarioact.ExtMovil = (act.CCEXTENSION?.Trim()).getZeroValue();
+                        usuarioact.Movil = (act.MOVILE?.Trim()).getZeroValue();
                         // A TIPOEMPLEADO that does not convert to an int throws, and only this
                         // entry is lost.
                         usuarioact.idTipoUsuario = Convert.ToInt32(act.TIPOEMPLEADO);
@@ -362,8 +363,8 @@ namespace appSistemas.Formularios
                             // el departamento existe , recuperamos Id , localización
                             dtoDepartamentos depExtraido = lDeps.FirstOrDefault(d => d.CodDepartamento == act.DEPARTAMENTO);
                             usuarioact.Departamento = depExtraido?.Id ?? 0;
-                            // Without a matching department, Localizacion falls back to 5.
-                            usuarioact.Localizacion = depExtraido?.Localizacion.Value ?? 5;
+                            // Without a matching department, or one with no location, Localizacion falls back to 5.
+                            usuarioact.Localizacion = depExtraido?.Localizacion ?? 5;
                         }
 
 
@@ -613,9 +614,10 @@ namespace appSistemas.Formularios
             //
             // if reached last row
             //
-            if (this.sfDgListaUsuarios.SelectedIndex > this.sfDgListaUsuarios.RowCount)
+            int ultimo = DataGridIndexResolver.ResolveToRecordIndex(sfDgListaUsuarios.TableControl, sfDgListaUsuarios.RowCount - 1);
+            if (this.sfDgListaUsuarios.SelectedIndex > ultimo)
             {
-                this.sfDgListaUsuarios.SelectedIndex = this.sfDgListaUsuarios.RowCount;
+                this.sfDgListaUsuarios.SelectedIndex = ultimo;
             }
             recordIndex = DataGridIndexResolver.ResolveToRecordIndex(sfDgListaUsuarios.TableControl,
                 this.sfDgListaUsuarios.SelectedIndex);

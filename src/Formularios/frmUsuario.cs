@@ -42,6 +42,8 @@ namespace appSistemas.Formularios
         {
             this.SuspendLayout();
             await getData();
+            // Without the user there is nothing to show: getData has already said why.
+            if (usuario == null) { this.Close(); return; }
             ConfigureGUI();
             statusStrip1.Visible = true;
             this.ResumeLayout();
@@ -212,6 +214,7 @@ namespace appSistemas.Formularios
                         telefono = await consultasInformatica.GetTelefonoAsync(movTelefono.Telefono, source.Token);
                     }
                 }
+                else throw new Exception($"No se ha encontrado el usuario {idUsuario}");
                 this.Cursor = Cursors.Default;
             }
             catch (Exception ex)
@@ -248,7 +251,7 @@ namespace appSistemas.Formularios
             chkMonitorAdicional.Checked = usuario.MonitorAdicional;
             mcTextBox1.Text = usuario.ComentariosMaterialDevuelto;
             txtMonitorAdicional.Text = usuario.ComentariosMonitor;
-            txtFechaUltModif.Text = usuario.FechaUltAct.Value.ToString("dd/MM/yyyy");
+            txtFechaUltModif.Text = usuario.FechaUltAct?.ToString("dd/MM/yyyy");
             if (usuario.DepartamentoNavigation != null)
             {
                 cboDepartamento.Text = usuario.DepartamentoNavigation.CodDepartamento;

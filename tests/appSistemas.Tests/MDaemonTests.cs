@@ -92,8 +92,16 @@ namespace appSistemas.Tests
         {
             Ui.Run(() =>
             {
-                buscar("nadie");
-                Assert.Contains(Ui.Popups(), p => p.Contains("No se ha encontrado el usuario indicado"));
+                var frm = buscar("jgarcia");
+                Ui.Esperar(() => texto(frm, "txtEmailUser") == "jgarcia@sistemas.local");
+                Ui.Campo<ToolStripTextBox>(frm, "txtUser").Text = "nadie";
+                frm.btnFind.PerformClick();
+                Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("No se ha encontrado el usuario indicado")));
+                // F2 then has no password to copy, though the box still shows the mask.
+                int errores = Ui.Errores.Count;
+                Ui.Llamar(frm, "frmUsuariosMdaemon_KeyDown", frm, new KeyEventArgs(Keys.F2));
+                Ui.Pausa();
+                Assert.Equal(errores, Ui.Errores.Count);
             });
         }
 
@@ -106,8 +114,9 @@ namespace appSistemas.Tests
                 Ui.Esperar(() => texto(frm, "txtEmailUser") == "mlopez@sistemas.local");
                 Ui.Responder(DialogResult.Yes);
                 Ui.Llamar(frm, "btnCambioPass_Click", null, EventArgs.Empty);
+                Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("Nueva Contraseña")));
                 var nueva = texto(frm, "txtEmailPass");
-                Ui.Esperar(() => Ui.Popups().Any(p => p.Contains(nueva)));
+                Assert.Contains(Ui.Popups(), p => p.Contains($"<{nueva}>"));
                 Assert.NotEqual("Mlopez#2021", nueva);
 
                 frm.btnFind.PerformClick();

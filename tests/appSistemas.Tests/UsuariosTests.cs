@@ -5,7 +5,9 @@ using Configuracion;
 using Dapper;
 using Datos.DTOs.AQCC;
 using Datos.DTOs.Informatica;
+using Datos.Servicios;
 using Datos.Servicios.AQCC;
+using Microsoft.Extensions.DependencyInjection;
 using MySqlConnector;
 using Syncfusion.WinForms.DataGrid;
 using Syncfusion.Windows.Forms.Tools;
@@ -174,6 +176,27 @@ namespace appSistemas.Tests
         }
 
         [Fact]
+        public void A_file_without_update_date_opens_and_one_of_a_removed_user_closes_with_a_message()
+        {
+            try
+            {
+                int sinFecha = usuario("SinFecha"), quitado = usuario("Quitado");
+                db(cn => cn.Execute("UPDATE usuarios SET FechaUltAct = NULL WHERE Id = @sinFecha; UPDATE usuarios SET deleted = 1 WHERE Id = @quitado", new { sinFecha, quitado }));
+                Ui.Run(() =>
+                {
+                    var f = new frmUsuario(Ui.Servicios) { idUsuario = sinFecha, modoTrabajo = enmModoTrabajo.view };
+                    f.Show();
+                    Ui.Esperar(() => control<mcTextBox>(f, "txtEstado").Text == "Alta");
+                    var g = new frmUsuario(Ui.Servicios) { idUsuario = quitado, modoTrabajo = enmModoTrabajo.view };
+                    g.Show();
+                    Ui.Esperar(() => g.IsDisposed || !g.Visible);
+                    Assert.Contains(Ui.Popups(), p => p.Contains("Ha ocurrido un error al cargar los datos del usuario"));
+                });
+            }
+            finally { limpiar(); }
+        }
+
+        [Fact]
         public void Editar_on_a_baja_is_refused_with_its_message()
         {
             try
@@ -281,18 +304,19 @@ namespace appSistemas.Tests
             }
         }
 
-        /// <summary>AQCC with no hires or leavers since the date asked.</summary>
-        private sealed class SinCambios : IConsultasAQCC, IServiceProvider
+        /// <summary>AQCC with the given hires and leavers (none unless added) since the date asked.</summary>
+        private sealed class AqccDePrueba : IConsultasAQCC, IServiceProvider
         {
             public DateTime? desde;
-            public Task<List<dtoV_SIS_USUARIOS>> getUsersFromAQCC(DateTime d, CancellationToken ct) { desde = d; return Task.FromResult(new List<dtoV_SIS_USUARIOS>()); }
+            public readonly List<dtoV_SIS_USUARIOS> cambios = new List<dtoV_SIS_USUARIOS>();
+            public Task<List<dtoV_SIS_USUARIOS>> getUsersFromAQCC(DateTime d, CancellationToken ct) { desde = d; return Task.FromResult(cambios); }
             public object GetService(Type t) => t == typeof(IConsultasAQCC) ? this : Ui.Servicios.GetService(t);
         }
 
         [Fact]
         public void With_no_changes_in_AQCC_the_message_gives_the_date_the_query_used()
         {
-            var aqcc = new SinCambios();
+            var aqcc = new AqccDePrueba();
             Ui.Run(() =>
             {
                 var mdi = Ui.AbrirMdi();
@@ -302,6 +326,36 @@ namespace appSistemas.Tests
                 Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("No existen Altas o Bajas posteriores a")));
                 Assert.Contains(aqcc.desde.Value.ToString("dd/MM/yyyy"), Ui.Popups().First(p => p.Contains("No existen")));
             });
+        }
+
+        private static void recargarCacheCompleta() => Task.Run(() => Ui.Servicios.GetService<cacheMng>().getCacheAll()).GetAwaiter().GetResult();
+
+        [Fact]
+        public void A_hire_without_phones_in_a_department_without_location_is_saved_with_zeros_and_location_5()
+        {
+            int dep = db(cn => cn.ExecuteScalar<int>("INSERT INTO departamentos (CodDepartamento, Nombre) VALUES (@marca, @marca); SELECT LAST_INSERT_ID();", new { marca }));
+            var aqcc = new AqccDePrueba();
+            aqcc.cambios.Add(new dtoV_SIS_USUARIOS { CODIGO = marca, NOMBRE = marca + " Nueva", MAIL = $"nueva@{marca}.local", ACTIVO = true, TIPOEMPLEADO = "1", DEPARTAMENTO = marca });
+            try
+            {
+                recargarCacheCompleta();
+                Ui.Run(() =>
+                {
+                    var lista = new frmListaUsuarios(aqcc);
+                    Ui.AbrirMdi().openChildForm(lista);
+                    Ui.Esperar(() => rejilla(lista).DataSource != null);
+                    alAbrir<frmCambiosUsuarios>(f => Ui.Campo<Button>(f, "btnOk").PerformClick());
+                    lista.btnGetFromDatabase.PerformClick();
+                    Ui.Esperar(() => enLista(lista).Any(u => u.CodEmpleado == marca));
+                });
+                var alta = db(cn => cn.QueryFirst<dtoUsuarios>("SELECT * FROM usuarios WHERE CodEmpleado = @marca", new { marca }));
+                Assert.Equal(("0", "0", "0", "0", dep, 5), (alta.Extension, alta.Telefono1, alta.ExtMovil, alta.Movil, alta.Departamento, alta.Localizacion));
+            }
+            finally
+            {
+                db(cn => cn.Execute("DELETE FROM usuarios WHERE CodEmpleado = @marca; DELETE FROM departamentos WHERE Id = @dep", new { marca, dep }));
+                recargarCacheCompleta();
+            }
         }
 
         [Fact]
@@ -325,14 +379,14 @@ namespace appSistemas.Tests
                     ListView izq = control<ListView>(f, "lvJefesV"), der = control<ListView>(f, "lvJefesVS");
                     Func<ListView, string> nombres = lv => string.Join(",", lv.Items.Cast<ListViewItem>()
                         .Where(i => i.Text.StartsWith(marca)).Select(i => i.Text.Substring(marca.Length + 1)));
-                    Assert.Equal(("Asignado,Libre", "Asignado"), (nombres(izq), nombres(der)));
+                    Assert.Equal(("Libre", "Asignado"), (nombres(izq), nombres(der)));
 
                     izq.Items.Cast<ListViewItem>().Single(i => i.Text.EndsWith("Libre")).Checked = true;
                     control<mcButton>(f, "btnAddSelected").PerformClick();
-                    Assert.Equal(("Asignado", "Asignado,Libre"), (nombres(izq), nombres(der)));
+                    Assert.Equal(("", "Asignado,Libre"), (nombres(izq), nombres(der)));
 
                     control<mcButton>(f, "btnRemoveSelected").PerformClick();
-                    Assert.Equal(("Asignado,Libre", "Asignado"), (nombres(izq), nombres(der)));
+                    Assert.Equal(("Libre", "Asignado"), (nombres(izq), nombres(der)));
                 });
             }
             finally { limpiar(); }

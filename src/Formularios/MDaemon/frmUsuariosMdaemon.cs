@@ -182,14 +182,14 @@ namespace appSistemas.Formularios.MDaemon
                     txtEmailPass.Text = cadenaPass;
                 }
 
+                btnActualizarEstado.Text = "Estado Cta.";
                 if (chkCongelada.Checked == true && string.IsNullOrEmpty(txtMailDir.Text) == false)
                 {
                     btnActualizarEstado.Text = "Descongelar";
                 }
 
                 // Checked after the frozen case, so an account both frozen and disabled shows
-                // "Desbloquear". Neither branch resets the text when the account is in neither
-                // state.
+                // "Desbloquear". An account in neither state keeps the designer's "Estado Cta.".
                 if (chkBloqueada.Checked == true && string.IsNullOrEmpty(txtMailDir.Text) == false)
                 {
                     btnActualizarEstado.Text = "Desbloquear";
@@ -257,16 +257,15 @@ namespace appSistemas.Formularios.MDaemon
                     }
                     else { pass = newPass; }
 
-                    // The text box, usuario.Password and the notes take the new value before the
-                    // server call. If updatePassUser throws, the catch only shows the message and
-                    // the form keeps showing the new password.
-                    txtEmailPass.Text = pass;
-                    usuario.Password = pass;
-                    txtNotas.Text = $"Usuario Actualizado via XML API,{Configuracion.configuracion.MDConfig.mdUserAdmin}. Contraseña:  {pass} ";
-
                     // cambiamos la pass en la cuenta.
 
                     await mdconsultas.updatePassUser(usuario, pass);
+
+                    // The text box, usuario.Password and the notes take the new value once the
+                    // server has it. If updatePassUser throws, the catch only shows the message.
+                    txtEmailPass.Text = pass;
+                    usuario.Password = pass;
+                    txtNotas.Text = $"Usuario Actualizado via XML API,{Configuracion.configuracion.MDConfig.mdUserAdmin}. Contraseña:  {pass} ";
 
                     showPopUp("Cambio de contraseña", $"Se ha cambiado correctamente la contraseña al usuario :{usuario.Email} \r\n  Nueva Contraseña <{pass}>", 3, Properties.Resources.Info_64x64);
                 }
@@ -626,7 +625,7 @@ namespace appSistemas.Formularios.MDaemon
                 case Keys.F2:
                     //copia la contraseña en la clipboard
 
-                    if (string.IsNullOrEmpty(this.txtEmailPass.Text) == false)
+                    if (usuario != null && string.IsNullOrEmpty(usuario.Password) == false)
                     {
                         Clipboard.SetText(usuario.Password);
                         showPopUp("Clipboard", "copiada la contraseña <" + usuario.Password + ">  al portapapeles", 1, Properties.Resources.Info_64x64);
@@ -699,7 +698,7 @@ namespace appSistemas.Formularios.MDaemon
         private async void txtEmailPass_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             string? pass = null;
-            var frm = new frmEntradaDatos();
+            using var frm = new frmEntradaDatos();
             frm.labelText = "Introduce una contraseña válida";
             // Cancel just closes the dialog. OK passes the typed text to cambiarPassword, which
             // still asks before applying it. Any other result does nothing.

@@ -140,7 +140,7 @@ namespace Datos.Servicios.Informatica
         {
             try
             {
-                // The detail screen shows FechaUltAct without a null check.
+                // A user saved without a date of last update takes today's.
                 usuario.FechaUltAct ??= DateTime.Today;
                 usuario.Id = await guardar(usuario, usuario.Id, "usuarios", camposUsuario);
                 return true;
