@@ -111,8 +111,8 @@ namespace appSistemas
                     30, 
                     dictlast);
 
-                // TIPO_TARIFA is stored upper-cased, so convertTipoTarifa only matches when the
-                // configured nombreHoja is itself upper-case.
+                // TIPO_TARIFA is stored upper-cased, and convertTipoTarifa compares it with the
+                // upper-cased configured nombreHoja.
                 lista.ForEach(r => { r.TIPO_TARIFA = sheet.Name.ToUpper(); });
                 lista.ForEach(r => { r.TIPO_TARIFA_LORREREN = convertTipoTarifa(r.TIPO_TARIFA); });
                 // Rows without a SAP code are dropped, which also discards blank rows under the
@@ -131,16 +131,16 @@ namespace appSistemas
         }
 
         /// <summary>
-        /// Exact, case-sensitive match against the configured sheet names; returns null when none
-        /// matches.
+        /// Match of the upper-cased sheet name against the upper-cased configured sheet names;
+        /// returns null when none matches.
         /// </summary>
         private string convertTipoTarifa (string tipoTarifa)
         {
-            if (tipoTarifa == configuracion.tTMA.nombreHoja)
+            if (tipoTarifa == configuracion.tTMA.nombreHoja.ToUpper())
                 return configuracion.tTMA.alias;
-            if (tipoTarifa == configuracion.tMFE.nombreHoja)
+            if (tipoTarifa == configuracion.tMFE.nombreHoja.ToUpper())
                 return configuracion.tMFE.alias;
-            if (tipoTarifa == configuracion.tTVENTA.nombreHoja)
+            if (tipoTarifa == configuracion.tTVENTA.nombreHoja.ToUpper())
                 return configuracion.tTVENTA.alias;
 
             return null;

@@ -139,7 +139,7 @@ namespace appSistemas.Formularios
         #region Métodos propios
         /// <summary>
         /// When multi is false, an existing form with the same Name is brought to the front and frm
-        /// is never shown. When multi is true, a new instance always opens.
+        /// is disposed unshown. When multi is true, a new instance always opens.
         /// </summary>
         public void openChildForm(Form frm, bool multi = false)
         {
@@ -157,6 +157,7 @@ namespace appSistemas.Formularios
             if (frm1 != null)
             {
                 frm1.BringToFront();
+                frm.Dispose();
                 return;
             }
 
@@ -204,8 +205,8 @@ namespace appSistemas.Formularios
         }
         void procImpTarifasExcel()
         {
-            frmSeleccionExcel frm = new frmSeleccionExcel();
-            openDialogForm(frm);
+            using (frmSeleccionExcel frm = new frmSeleccionExcel())
+                openDialogForm(frm);
         }
         void procTarifas()
         {
@@ -461,8 +462,8 @@ namespace appSistemas.Formularios
 
         void procConfig()
         {
-            frmConfiguracion frm = new frmConfiguracion();
-            openDialogForm(frm);
+            using (frmConfiguracion frm = new frmConfiguracion())
+                openDialogForm(frm);
         }
 
         void procGetMarcas()

@@ -14,7 +14,7 @@ public partial class frmConfGamas : Bases.frmBaseLista
     private bool addmode = false;
     private bool editmode = false;
     DataRow row;
-    private List<dtoGAMAS> lGamas;
+    private List<dtoGAMAS> lGamas = new List<dtoGAMAS>();
 
     public frmConfGamas()
     {
@@ -46,7 +46,7 @@ public partial class frmConfGamas : Bases.frmBaseLista
             editmode = true;
         }
         actualColumn = e.DataColumn.Index;
-        actualRow = e.DataColumn.Index;
+        actualRow = e.DataRow.RowIndex;
     }
 
     private void sfdgGamas_RowValidating(object sender, RowValidatingEventArgs e)
@@ -81,9 +81,10 @@ public partial class frmConfGamas : Bases.frmBaseLista
     internal override void btnNavNext_Click(object? sender, EventArgs e)
     {
         sfdgGamas.SelectedIndex += 1;
-        if (sfdgGamas.SelectedIndex > sfdgGamas.RowCount)
+        int ultimo = DataGridIndexResolver.ResolveToRecordIndex(sfdgGamas.TableControl, sfdgGamas.RowCount - 1);
+        if (sfdgGamas.SelectedIndex > ultimo)
         {
-            sfdgGamas.SelectedIndex = sfdgGamas.RowCount;
+            sfdgGamas.SelectedIndex = ultimo;
         }
     }
 
@@ -142,11 +143,12 @@ public partial class frmConfGamas : Bases.frmBaseLista
     // eliminar fila
     private void mnEliminarFila_Click(object? sender, EventArgs e)
     {
+        int filas = lGamas.Count;
         if (currRow != null)
         {
             deleteRow(currRow);
         }
-        showPopUp("Eliminar", Properties.Resources.ttt_regDeleted, 2);
+        if (lGamas.Count < filas) showPopUp("Eliminar", Properties.Resources.ttt_regDeleted, 2);
         sfdgGamas.Refresh();
     }
 

@@ -28,6 +28,8 @@ namespace appSistemas.Formularios
             t.Start();
             await t;
             this.Close();
+            // The picture box does not dispose its image, which keeps the file open.
+            mcPictureBox1.Image.Dispose();
         }
 
     }

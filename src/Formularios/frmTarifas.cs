@@ -115,7 +115,7 @@ namespace appSistemas.Formularios
             habilitarBotones(false, false, false);
             base.btnXls_Click(sender, e);
 
-            Form formSelectorExcel = new frmSeleccionExcel();
+            using Form formSelectorExcel = new frmSeleccionExcel();
             formSelectorExcel.ShowDialog();
             if (formSelectorExcel.DialogResult == DialogResult.OK)
             {
@@ -172,7 +172,7 @@ namespace appSistemas.Formularios
             // export needs a fresh import and processing.
             habilitarBotones(false, false, false);
 
-            _ = this.ProcesoActualizacion();
+            await this.ProcesoActualizacion();
 
             showPopUp("Exportación a icommPymes", "Se han exportado los cambios de tarifas a ICOMM ", 2, Properties.Resources.Info_64x64);
 
