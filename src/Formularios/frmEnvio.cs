@@ -94,8 +94,10 @@ public class frmEnvio : Bases.frmBaseDetalle
                 txtComentarios.Enabled = true;
                 txtComentarios.ReadOnly = false;
                 txtMaterial.Enabled = true;
+                txtMaterial.ReadOnly = false;
 
                 txtDireccion.Enabled = true;
+                txtDireccion.ReadOnly = false;
                 txtComentarios.Focus();
                 break;
             case enmModoTrabajo.Leer:
@@ -215,9 +217,9 @@ public class frmEnvio : Bases.frmBaseDetalle
 
             if(comment.DialogResult == DialogResult.OK)
             {
-                // The new comment is appended with no separator. The box is then reloaded from
-                // envio, replacing any text typed there but not yet saved.
-                envio.Observaciones += comment.NewComent;
+                // The new comment is appended with no separator to the text in the box, so what was
+                // typed there and not yet saved is kept.
+                envio.Observaciones = txtComentarios.Text + comment.NewComent;
                 txtComentarios.Text = envio.Observaciones;
             }
         }

@@ -61,10 +61,10 @@ namespace appSistemas.Formularios
         }
 
         /// <summary>
-        /// This is async void, so callers carry on as soon as getData first yields. The grid and
-        /// the title may be filled only after NuevoRegistro or Cancelar have returned.
+        /// Callers that do not await it carry on as soon as getData first yields; Cancelar awaits
+        /// it, so its loadControls sees the reloaded list.
         /// </summary>
-        private async void ConfigureGUI()
+        private async Task ConfigureGUI()
         {
             btnNavFirst.Visible = false;
             btnNavLast.Visible = false;
@@ -178,6 +178,13 @@ namespace appSistemas.Formularios
         {
             if (modoTrabajo == enmModoTrabajo.viewMode)
             {
+                // A movement that is not in the list (the one abandoned by Cancelar) gives way to the
+                // first row, the newest movement, before the fields are filled; a clicked row stays.
+                if (lMov != null && lMov.Count() > 0 && !lMov.Contains(movActual))
+                {
+                    sfDgListMov.SelectedIndex = 0; // First row selected
+                    movActual = sfDgListMov.SelectedItem as dtoMovOrdenador;
+                }
 
                 txtAveria.Text = movActual.Averia;
                 txtComentarios.Text = movActual.Comentarios;
@@ -185,16 +192,6 @@ namespace appSistemas.Formularios
                 dtFechaDev.Value = movActual.FechaMov;
                 txtCodOrdenador.Text = movActual.CodOrdenador;
                 txtUsuario.Text = movActual.UsuarioNavigation?.Nombre;
-
-                if (lMov != null && lMov.Count() > 0)
-                {
-                    // After the fields are filled from the clicked movement, the first row is
-                    // reselected. The list is sorted newest first, so movActual ends on the newest
-                    // movement.
-                    sfDgListMov.SelectedIndex = 0; // First row selected
-                    movActual = sfDgListMov.SelectedItem as dtoMovOrdenador;
-                }
-                
 
 
             }
@@ -224,13 +221,13 @@ namespace appSistemas.Formularios
             loadControls();
         }
 
-        public override void Cancelar()
+        public override async void Cancelar()
         {
             // With no computer loaded there is nothing to return to, so the form closes.
             if (ordenador != null)
             {
                 modoTrabajo = enmModoTrabajo.viewMode;
-                ConfigureGUI();
+                await ConfigureGUI();
                 loadControls();
             }
             else
@@ -420,7 +417,7 @@ namespace appSistemas.Formularios
                 // Returning to view mode runs getData again, so the grid shows the new movement
                 // straight away.
                 modoTrabajo = enmModoTrabajo.viewMode;
-                ConfigureGUI();
+                await ConfigureGUI();
                 // This public flag is set only after a successful save.
                 refreshList = true;
                 showPopUp("Movimientos", "Movimiento creado correctamente", TipoMensaje.Information, Resources.Info_64x64);

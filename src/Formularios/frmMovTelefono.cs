@@ -63,10 +63,10 @@ namespace appSistemas.Formularios
 
 
         /// <summary>
-        /// This method is async void, so callers don't wait for it. They go on as soon as getData
-        /// first yields, before the list has reloaded.
+        /// Callers that do not await it go on as soon as getData first yields, before the list has
+        /// reloaded; Cancelar awaits it, so its loadControls sees the reloaded list.
         /// </summary>
-        private async void ConfigureGUI()
+        private async Task ConfigureGUI()
         {
 
             this.btnNavFirst.Visible = false;
@@ -128,17 +128,18 @@ namespace appSistemas.Formularios
         {
             if (modoTrabajo == Configuracion.enmModoTrabajo.Visualizar)
             {
+                // A movement that is not in the list (the one abandoned by Cancelar) gives way to the
+                // first row before the fields are filled; a clicked row stays.
+                if (lMov != null && lMov.Count() > 0 && !lMov.Contains(movActual))
+                {
+                    sfDgListMov.SelectedIndex = 0;
+                    movActual = sfDgListMov.SelectedItem as dtoMovTelefono;
+                }
                 txtAveria.Text = movActual.Averia;
                 txtComentarios.Text = movActual.Comentarios;
                 txtReparacion.Text = movActual.Reparacion;
                 dtFechaDev.Value = movActual.FechaMov;
                 txtUsuario.Text = movActual.UsuarioNavigation != null ? movActual.UsuarioNavigation.Nombre : null;
-                if (lMov != null && lMov.Count() > 0)
-                {
-                    sfDgListMov.SelectedIndex = 0;
-                    movActual = sfDgListMov.SelectedItem as dtoMovTelefono;
-                }
-               
             }
             else if (modoTrabajo == Configuracion.enmModoTrabajo.Insertar)
             {
@@ -163,14 +164,14 @@ namespace appSistemas.Formularios
             loadControls();
 
         }
-        public override void Cancelar()
+        public override async void Cancelar()
         {
             // With a phone set, cancelling goes back to the movement list. Without one there is
             // nothing to show, so the form closes.
             if (telefono != null)
             {
                 modoTrabajo = enmModoTrabajo.Visualizar;
-                ConfigureGUI();
+                await ConfigureGUI();
                 loadControls();
             }
             else
@@ -385,7 +386,7 @@ namespace appSistemas.Formularios
                             modoTrabajo = enmModoTrabajo.Visualizar;
                             // Going back to view mode runs getData again, so the new movement
                             // appears at the top of the list.
-                            ConfigureGUI();
+                            await ConfigureGUI();
                             showPopUp("Movimientos", "Movimiento creado correctamente", 5, appSistemas.Properties.Resources.Info_64x64);
                         }
                         else
@@ -398,7 +399,7 @@ namespace appSistemas.Formularios
                         await consultasInformatica.createNewMovTelefonoAsync(telefono, movActual);
                         refreshList = true;
                         modoTrabajo = enmModoTrabajo.Visualizar;
-                        ConfigureGUI();
+                        await ConfigureGUI();
                         showPopUp("Movimientos", "Movimiento creado correctamente", 5, appSistemas.Properties.Resources.Info_64x64);
                         break;
                 }                

@@ -192,12 +192,13 @@ namespace appSistemas.Formularios
             this.cboTipoOrdenador.ValueMember = "Id";
 
             marcas = cache.clMarcas;
+            // The models are there before the brands, whose change handler reads them.
+            modelos = cache.clModelos;
             // Only brands flagged as computer brands are offered.
             this.cboMarca.DataSource = marcas.Where(o => o.ordenador == true).ToList();
             this.cboMarca.DisplayMember = "Marca";
             this.cboMarca.ValueMember = "Id";
 
-            modelos = cache.clModelos;
             var marca = ordenador.Marca;
             // With no brand set, cboModelo gets no list here. cboMarca_SelectedIndexChanged fills
             // it once a brand is chosen.
@@ -231,7 +232,7 @@ namespace appSistemas.Formularios
                     this.dtFechaCompra.Text = DateTime.Now.ToString("dd/MM/yyyy");
                     this.txtUsuario.Text = "";
 
-                    this.Text = $"Detalles del ordenador  No. {ordenador.Id} -  {ordenador.CodOrdenador}";
+                    this.Text = $"Crear Nuevo ordenador";
                     break;
                 case enmModoTrabajo.Editar:
                     this.txtCodOrdenador.Text = ordenador.CodOrdenador;
@@ -415,7 +416,7 @@ namespace appSistemas.Formularios
             {
                 // Each brand change swaps the model list. The text is cleared so a model name of
                 // the previous brand is not left showing.
-                this.cboModelo.DataSource = modelos.Where(m => m.IdMarca == mc.Id).ToList();
+                this.cboModelo.DataSource = modelos.Where(m => m.IdMarca == mc.Id && m.ordenador == true).ToList();
                 this.cboModelo.Text = "";
             }
 
@@ -428,10 +429,9 @@ namespace appSistemas.Formularios
                 f.ShowDialog();
                 if (f.DialogResult == DialogResult.OK)
                 {
-                    // The new comment is appended to the record's stored comments; a null value
-                    // just becomes the new comment. The box is then reloaded from the record,
-                    // replacing any unsaved text typed in it.
-                    this.ordenador.Comentarios += f.NewComent;
+                    // The new comment is appended to the text in the box, so unsaved text typed in
+                    // it is kept.
+                    this.ordenador.Comentarios = this.txtComentarios.Text + f.NewComent;
                     this.txtComentarios.Text = ordenador.Comentarios;
                 }
             }

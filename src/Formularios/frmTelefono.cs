@@ -227,7 +227,7 @@ namespace appSistemas.Formularios
                     txtUsuario.Text = "";
                     // A new phone defaults to today's date in day/month/year format.
                     dtFechaCompra.Text =  DateTime.Now.ToString("dd/MM/yyyy");
-                    Text = $"Detalles del teléfono  No. {telefono.Id} -  {telefono.Imei}";
+                    Text = $"Crear Nuevo telefono";
 
                     break;
 
@@ -433,9 +433,9 @@ namespace appSistemas.Formularios
 				frm.ShowDialog();
 				if (frm.DialogResult == DialogResult.OK)
 				{
-					// The new comment is concatenated with no separator. If Comentarios is null,
-					// C# string concatenation yields just the new comment.
-					telefono.Comentarios += frm.NewComent;
+					// The new comment is concatenated with no separator to the text in the box, so
+					// edits typed there are kept.
+					telefono.Comentarios = txtComentarios.Text + frm.NewComent;
 
                     txtComentarios.Text = telefono.Comentarios;
                 }

@@ -366,7 +366,7 @@ namespace appSistemas.Formularios
                 frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
-                    usuario.Comentarios += frm.NewComent;
+                    usuario.Comentarios = txtComentarios.Text + frm.NewComent;
                     txtComentarios.Text = usuario.Comentarios;
                 }
             }

@@ -28,6 +28,7 @@ namespace appSistemas.Tests
             string sql = "INSERT INTO modelos (IdMarca, Modelo, ordenador) VALUES (@marca, @n, 1); SELECT LAST_INSERT_ID();";
             modelo = cn.ExecuteScalar<int>(sql, new { marca, n = m + "-M1" });
             otroModelo = cn.ExecuteScalar<int>(sql, new { marca, n = m + "-M2" });
+            cn.Execute("INSERT INTO modelos (IdMarca, Modelo, impresora) VALUES (@marca, @n, 1)", new { marca, n = m + "-Impresora" });
             sql = "INSERT INTO usuarios (CodEmpleado, Nombre, Estado, Departamento) VALUES ('ZT', @n, 1, @d); SELECT LAST_INSERT_ID();";
             ana = cn.ExecuteScalar<int>(sql, new { n = m + " Ana", d = 1 });
             bea = cn.ExecuteScalar<int>(sql, new { n = m + " Bea", d = 3 });
@@ -201,6 +202,30 @@ namespace appSistemas.Tests
                 });
                 Ui.Esperar(() => fila(grid, id)?.usuario == m + " Bea");
                 Assert.Equal(("PC-" + m + "B").ToUpper(), fila(grid, id).CodOrdenador.ToUpper());
+            });
+        }
+
+        [Fact]
+        public void The_history_keeps_the_clicked_movement_and_Cancelar_shows_the_newest_again()
+        {
+            int id = ordenador("Entrega", ana, "PC-" + m);
+            using (var cn = Ui.Conexion())
+                cn.Execute(@"UPDATE movordenador SET activo = 0 WHERE Ordenador = @id; INSERT INTO movordenador (Ordenador, Fecha, TipoMovimiento, FechaMov, Averia, activo)
+                    VALUES (@id, CURDATE(), 'Averiado', CURDATE(), 'pantalla', 1)", new { id });
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(id);
+                movimientos(lista, grid, id, Keys.M, (f, movs) =>
+                {
+                    Ui.Esperar(() => movs.RowCount == 3 && f.btnNew.Visible);
+                    var entrega = ((IEnumerable<dtoMovOrdenador>)movs.DataSource).Last();
+                    EquiposUi.Pulsar(movs, entrega);
+                    Assert.Equal((m + " Ana", entrega), (Ui.Campo<mcTextBox>(f, "txtUsuario").Text, movs.SelectedItem));
+                    f.btnNew.PerformClick();
+                    f.btnCancel.PerformClick();
+                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtAveria").Text == "pantalla");
+                    Assert.Equal("Averiado", (movs.SelectedItem as dtoMovOrdenador)?.TipoMovimiento);
+                });
             });
         }
 

@@ -128,11 +128,45 @@ namespace appSistemas.Tests
                     f.btnEditar.PerformClick();
                     Ui.Esperar(() => usuario.Text == m + " Bea");
                     Ui.Campo<mcTextBox>(f, "txtImei").Text = "IMEI" + m;
+                    // A comment added after typing in the box keeps what was typed.
+                    Ui.Campo<mcTextBox>(f, "txtComentarios").Text = "nota editada";
+                    Ui.AlAbrir<frmComentario>(c =>
+                    {
+                        Ui.Campo<mcTextBox>(c, "txtNewComentario").Text = "cargador";
+                        Ui.Campo<Button>(c, "btnOk").PerformClick();
+                    });
+                    Ui.Campo<mcButton>(f, "btnAddcomment").PerformClick();
                     f.btnGuardar.PerformClick();
                     Ui.Esperar(() => f.DialogResult == DialogResult.OK);
                 });
                 EquiposUi.Pulsar(grid, fila(grid, id), doble: true);
                 Ui.Esperar(() => fila(grid, id)?.Imei?.ToUpper() == ("IMEI" + m).ToUpper() && fila(grid, id).usuario == m + " Bea");
+            });
+            Assert.Equal(1, EquiposUi.Contar("SELECT COUNT(*) FROM telefonos WHERE Id = @id AND Comentarios LIKE 'nota editada%cargador%'", new { id }));
+        }
+
+        [Fact]
+        public void The_history_keeps_the_clicked_movement_and_Cancelar_shows_the_newest_again()
+        {
+            int id = telefono(ana);
+            entregar(id, bea);
+            Ui.Run(() =>
+            {
+                var (lista, grid) = abrirLista(id);
+                EquiposUi.AlAbrir<frmMovTelefono>(f =>
+                {
+                    var movs = Ui.Campo<SfDataGrid>(f, "sfDgListMov");
+                    Ui.Esperar(() => movs.RowCount == 3 && f.btnNew.Visible);
+                    var deAna = ((IEnumerable<dtoMovTelefono>)movs.DataSource).Last();
+                    EquiposUi.Pulsar(movs, deAna);
+                    Assert.Equal((m + " Ana", deAna), (Ui.Campo<mcTextBox>(f, "txtUsuario").Text, movs.SelectedItem));
+                    f.btnNew.PerformClick();
+                    f.btnCancel.PerformClick();
+                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtUsuario").Text == m + " Bea");
+                    f.Close();
+                });
+                EquiposUi.Pulsar(grid, fila(grid, id));
+                EquiposUi.Tecla(lista, Keys.M);
             });
         }
 
