@@ -333,7 +333,7 @@ namespace appSistemas.Formularios
         }
         public override void btnNewMov_Click(object sender, EventArgs e)
         {
-            EditarRegistro();
+            NuevoMovimiento();
         }
         public override void btnUserHist_Click(object sender, EventArgs e)
         {
