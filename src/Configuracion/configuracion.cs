@@ -25,10 +25,6 @@ namespace Configuracion
         public static int MaxRowsReading { get; set; } = 5000;
     }
 
-    public static class Configuraciones
-    {
-    }
-
     /// <summary>Excel sheet of one tariff type and the short code it is stored under.</summary>
     public class tipoTarifa
     {

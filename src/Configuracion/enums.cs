@@ -48,7 +48,7 @@ namespace Configuracion
         Error, Information
     }
 
-    /// <summary>Tabs of the mail-server screen.</summary>
+    /// <summary>Tabs of the mail-server screen, kept in its tab control's Tag to tell which tab the toolbar actions apply to.</summary>
     public enum MDtagtab
     {
         userdetail, listas, alias, grupos, reenvios, migracion

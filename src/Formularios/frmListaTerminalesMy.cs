@@ -295,7 +295,7 @@ namespace appSistemas.Formularios
                 AllowGrouping = true,
                 AllowResizing = true,
                 HeaderText = "Agrup.Interna",
-                MappingName = "agrup_iterna",
+                MappingName = "agrup_interna",
                 Width = 120
             };
             SfDgListTerms.Columns.Add(ivAgrupInterna);

@@ -324,7 +324,7 @@ namespace appSistemas.Formularios
             pt.desc_siac = tarifa.DESCRIPCION;
             pt.gama = tarifa.CC_GAMA;
             pt.tipo_terminal = tarifa.CC_TIPO_TERMINAL;
-            pt.tipo_tventa = tarifa.CC_TIPO_TVENTA;
+            pt.tipo_venta = tarifa.CC_TIPO_TVENTA;
             pt.agrup_interna = tarifa.CC_AGRUPACION_INTERNA;
 
             return pt;

@@ -19,16 +19,6 @@ namespace appSistemas.Formularios.MDaemon
 {
     public partial class frmUsuariosMdaemon : appSistemas.Formularios.Bases.frmBaseDetalle
     {        
-        #region "enumeradores"
-        /// <summary>
-        /// Values kept in tbcMDaemon.Tag to tell which tab the toolbar actions apply to.
-        /// </summary>
-        private enum MDtagtab
-        {
-            userdetail, listas, alias, grupos, reenvios, migracion
-        }
-        #endregion
-
         #region "Constantes y Variables"
         private readonly global::System.IServiceProvider serviceProvider;
         private readonly IMDconsultas mdconsultas;

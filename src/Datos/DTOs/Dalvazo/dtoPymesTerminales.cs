@@ -1,9 +1,7 @@
 namespace Datos.DTOs.Dalvazo
 {
     /// <summary>
-    /// Terminal tariff of the Dalvazo shop (table pymes_terminales). tipo_tventa and agrup_iterna
-    /// are second names of tipo_venta and agrup_interna (the tariff import writes one name, the
-    /// list shows the other).
+    /// Terminal tariff of the Dalvazo shop (table pymes_terminales).
     /// </summary>
     public class dtoPymesTerminales
     {
@@ -19,11 +17,9 @@ namespace Datos.DTOs.Dalvazo
         public string gama { get; set; }
         public string desc_siac { get; set; }
         public string tipo_venta { get; set; }
-        public string tipo_tventa { get => tipo_venta; set => tipo_venta = value; }
         public int? duracion_permanencia { get; set; }
         public string cod_promocion_aqua { get; set; }
         public string agrup_interna { get; set; }
-        public string agrup_iterna { get => agrup_interna; set => agrup_interna = value; }
         public string tipo_terminal { get; set; }
         public string ruta_imagen { get; set; }
         public DateTime? updated { get; set; }

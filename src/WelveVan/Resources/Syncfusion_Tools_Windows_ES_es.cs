@@ -1,7 +1,7 @@
 namespace WelveVan.Resources {
     /// <summary>
     /// Strongly typed accessor for the Spanish Syncfusion tools resource file; members are static,
-    /// so the private constructor is never needed to read a string.
+    /// so the constructor is never needed to read a string.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

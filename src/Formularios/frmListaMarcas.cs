@@ -5,7 +5,6 @@ using Datos.Servicios.Informatica;
 using Syncfusion.Data;
 using Syncfusion.WinForms.DataGrid;
 using Syncfusion.WinForms.DataGrid.Events;
-using static Configuracion.Configuraciones;
 using appSistemas.Properties;
 using Configuracion;
 using Datos.Servicios;
