@@ -151,15 +151,15 @@ public class frmEnvio : Bases.frmBaseDetalle
         {
             if ((string)c.Tag == "txt")
             {
-                var o = (mcTextBox)c;
-                o.Enabled = enable;
-                o.ReadOnly = readOnly;
+                var txt = (mcTextBox)c;
+                txt.Enabled = enable;
+                txt.ReadOnly = readOnly;
 
             }
             else if ((string)c.Tag == "cbo")
             {
-                var o = (mcComboBox)c;
-                o.Enabled = enable;
+                var combo = (mcComboBox)c;
+                combo.Enabled = enable;
             }
             else if ((string)c.Tag == "btn")
             {

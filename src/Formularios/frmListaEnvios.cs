@@ -175,7 +175,7 @@ namespace appSistemas.Formularios
                     await getData();
                     // Selects the row before the deleted one and never goes below 0. For example,
                     // deleting at index 5 selects 4, and deleting at index 0 or 1 selects 0.
-                    rw = (rw - 1) <= 0 ? 0 : (rw - 1) <= 0 ? 0 : rw - 1;
+                    rw = (rw - 1) <= 0 ? 0 : rw - 1;
                     sfDgListaEnvios.SelectedIndex = rw;
 
                     return;
@@ -205,7 +205,6 @@ namespace appSistemas.Formularios
 
                 using (frmReportViewer fReport = new frmReportViewer())
                 {
-                    var mdi = (MDIMain)this.MdiParent;
                     fReport.registro = envioActual;
                     fReport.nombreReport = "rptEnvio.rdlc";
                     fReport.ShowDialog();  

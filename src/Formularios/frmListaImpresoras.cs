@@ -116,54 +116,54 @@ namespace appSistemas.Formularios
 			// Mapping names are strings matched against dtoImpresoras properties, and dotted paths
 			// read through the related navigation object. A property rename compiles without error
 			// but leaves the column blank.
-			GridNumericColumn serieColumn = new GridNumericColumn()
+			GridNumericColumn colId = new GridNumericColumn()
 			{
 				HeaderText = "No.",
 				MappingName = "Id",
 				Format = "0",
 				Width = 50,
 			};
-			this.sfDgListaImpresoras.Columns.Add(serieColumn);
-			GridTextColumn c0l0 = new GridTextColumn()
+			this.sfDgListaImpresoras.Columns.Add(colId);
+			GridTextColumn colMarca = new GridTextColumn()
 			{
 				HeaderText = "Marca",
 				MappingName = "IdMarcaNavigation.Marca",
 				Width = 100,
 			};
-			this.sfDgListaImpresoras.Columns.Add(c0l0);
-			GridTextColumn c0l1 = new GridTextColumn()
+			this.sfDgListaImpresoras.Columns.Add(colMarca);
+			GridTextColumn colModelo = new GridTextColumn()
 			{
 				HeaderText = "Modelo",
 				MappingName = "IdModeloNavigation.Modelo",
 				Width = 150,
 			};
-			this.sfDgListaImpresoras.Columns.Add(c0l1);
-			GridTextColumn c0l2 = new GridTextColumn()
+			this.sfDgListaImpresoras.Columns.Add(colModelo);
+			GridTextColumn colCentro = new GridTextColumn()
 			{
 				HeaderText = "Centro",
 				MappingName = "IdCentroNavigation.Nombre",
 				Width = 150,
 			};
-			this.sfDgListaImpresoras.Columns.Add(c0l2);
+			this.sfDgListaImpresoras.Columns.Add(colCentro);
 
-			GridTextColumn c0l3 = new GridTextColumn()
+			GridTextColumn colNoSerie = new GridTextColumn()
 			{
 				HeaderText = "No. serie",
 				MappingName = "NoSerie",
 				Width = 150,
 			};
-			this.sfDgListaImpresoras.Columns.Add(c0l3);
+			this.sfDgListaImpresoras.Columns.Add(colNoSerie);
 			// The orange header marks the three network columns: IP address, gateway and subnet
 			// mask.
-			GridTextColumn c0l4 = new GridTextColumn()
+			GridTextColumn colDireccionIP = new GridTextColumn()
 			{
 				HeaderText = "Direcc. Ip",
 				MappingName = "direccionIP",
 				HeaderStyle = { BackColor = Color.Orange },
 				Width = 120,
 			};
-			this.sfDgListaImpresoras.Columns.Add(c0l4);
-			GridTextColumn c0l5 = new GridTextColumn()
+			this.sfDgListaImpresoras.Columns.Add(colDireccionIP);
+			GridTextColumn colPuertaEnlace = new GridTextColumn()
 			{
 				HeaderText = "Puerta enlace",
 				MappingName = "puertaEnlace",
@@ -171,8 +171,8 @@ namespace appSistemas.Formularios
 				Width = 120,
 
 			};
-			this.sfDgListaImpresoras.Columns.Add(c0l5);
-			GridTextColumn c0l6 = new GridTextColumn()
+			this.sfDgListaImpresoras.Columns.Add(colPuertaEnlace);
+			GridTextColumn colMascaraSubred = new GridTextColumn()
 			{
 				HeaderText = "Máscara Subr.",
 				MappingName = "mascaraSubred",
@@ -180,7 +180,7 @@ namespace appSistemas.Formularios
 				Width = 120,
 
 			};
-			this.sfDgListaImpresoras.Columns.Add(c0l6);
+			this.sfDgListaImpresoras.Columns.Add(colMascaraSubred);
 
 
 

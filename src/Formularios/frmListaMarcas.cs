@@ -184,7 +184,6 @@ namespace appSistemas.Formularios
 
             using (frmReportViewer frm = new frmReportViewer())
             {
-                MDIMain mDIMain = (MDIMain)this.MdiParent;
                 frm.registro = marcaActual;
                 frm.ShowDialog();
             }
@@ -218,23 +217,23 @@ namespace appSistemas.Formularios
             gridColumnTextBox.HeaderText = "Marca";
             sfDgListaMarcas.Columns.Add(gridColumnTextBox);
 
-            GridCheckBoxColumn gridComboBoxTipo = new GridCheckBoxColumn();
-            gridComboBoxTipo.Width = 100;
-            gridComboBoxTipo.MappingName = "telefono";
-            gridComboBoxTipo.HeaderText = "Tipo";
-            sfDgListaMarcas.Columns.Add(gridComboBoxTipo);
+            GridCheckBoxColumn gridCheckBoxTelefono = new GridCheckBoxColumn();
+            gridCheckBoxTelefono.Width = 100;
+            gridCheckBoxTelefono.MappingName = "telefono";
+            gridCheckBoxTelefono.HeaderText = "Tipo";
+            sfDgListaMarcas.Columns.Add(gridCheckBoxTelefono);
 
-            GridCheckBoxColumn c = new GridCheckBoxColumn();
-            c.Width = 100;
-            c.MappingName = "ordenador";
-            c.HeaderText = "Ordenador";
-            sfDgListaMarcas.Columns.Add(c);
+            GridCheckBoxColumn gridCheckBoxOrdenador = new GridCheckBoxColumn();
+            gridCheckBoxOrdenador.Width = 100;
+            gridCheckBoxOrdenador.MappingName = "ordenador";
+            gridCheckBoxOrdenador.HeaderText = "Ordenador";
+            sfDgListaMarcas.Columns.Add(gridCheckBoxOrdenador);
 
-            GridCheckBoxColumn d = new GridCheckBoxColumn();
-            d.Width = 100;
-            d.MappingName = "impresora";
-            d.HeaderText = "Impresora";
-            sfDgListaMarcas.Columns.Add(d);
+            GridCheckBoxColumn gridCheckBoxImpresora = new GridCheckBoxColumn();
+            gridCheckBoxImpresora.Width = 100;
+            gridCheckBoxImpresora.MappingName = "impresora";
+            gridCheckBoxImpresora.HeaderText = "Impresora";
+            sfDgListaMarcas.Columns.Add(gridCheckBoxImpresora);
         }
 
         private void sfDgListaMarcas_CellDoubleClick(object sender, CellClickEventArgs e)

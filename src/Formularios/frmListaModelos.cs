@@ -58,12 +58,12 @@ namespace appSistemas.Formularios
                     throw new Exception("Seleccione un ordenador de la lista");
                 }
 
-                using (frmModelo frmModelo = new frmModelo(serviceProvider))
+                using (frmModelo fModelo = new frmModelo(serviceProvider))
                 {
                     MDIMain Mdi = (MDIMain)this.MdiParent;
-                    frmModelo.modoTrabajo = enmModoTrabajo.VerDetalle;
-                    frmModelo.modelo = modeloActual;
-                    Mdi.openDialogForm(frmModelo);
+                    fModelo.modoTrabajo = enmModoTrabajo.VerDetalle;
+                    fModelo.modelo = modeloActual;
+                    Mdi.openDialogForm(fModelo);
                 }
             }
             catch (Exception ex)
@@ -177,7 +177,6 @@ namespace appSistemas.Formularios
 
             using (frmReportViewer frmReport = new frmReportViewer())
             {
-                MDIMain Mdi = (MDIMain)this.MdiParent;
                 frmReport.registro = modeloActual;
                 frmReport.ShowDialog();
             }

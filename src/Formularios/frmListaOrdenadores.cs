@@ -219,7 +219,6 @@ namespace appSistemas.Formularios
 
             using (var fReport = new frmReportViewer())
             {
-                var mdi = (MDIMain)MdiParent;
                 fReport.registro = ordenadorActual;
                 fReport.nombreReport = "FichaOrdenador.rdlc";
                 fReport.ShowDialog();

@@ -407,8 +407,6 @@ namespace appSistemas.Formularios
                 // Lanzamos Formulario en modo Dialog
                 using (frmReportViewer formRepViewer = new frmReportViewer())
                 {
-                    MDIMain mdiMain = (MDIMain)MdiParent;
-
                     formRepViewer.registro = lUsuarios;
                     formRepViewer.tipoRepor = enmTipoReport.rpUsuario;
                     formRepViewer.ShowDialog();
@@ -426,8 +424,6 @@ namespace appSistemas.Formularios
 
             using (frmReportViewer formRepViewer = new frmReportViewer())
             {
-                MDIMain mdiMain = (MDIMain)MdiParent;
-
                 formRepViewer.registro = lUsuarios;
                 formRepViewer.tipoRepor = enmTipoReport.rpUsuario;
                 formRepViewer.ShowDialog();

@@ -142,7 +142,7 @@ public partial class frmModelo : frmBaseDetalle
                 CaptionBarColor = configuracion.estilos.captionBarColorNewMode;
                 break;
             default:
-                Text = string.Format("Detalles del Modelo  ");
+                Text = "Detalles del Modelo  ";
                 txtMarca.Visible = true;
                 CaptionBarColor = configuracion.estilos.captionBarColorViewMode;
                 break;

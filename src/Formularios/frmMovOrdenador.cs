@@ -259,33 +259,33 @@ namespace appSistemas.Formularios
             sfDgListMov.AllowSorting = false;
 
             //Id
-            CustomClass.mcGridNumericColumn c = new(50, "No.", "Id", "0");
-            c.AllowFiltering = false;
-            c.AllowSorting = false;
-            sfDgListMov.Columns.Add(c);
+            CustomClass.mcGridNumericColumn colId = new(50, "No.", "Id", "0");
+            colId.AllowFiltering = false;
+            colId.AllowSorting = false;
+            sfDgListMov.Columns.Add(colId);
 
             //Fecha del Mov
-            CustomClass.mcGridDateTimeColumn d = new(110, "Fecha", "Fecha", "dd/MM/yyyy");
+            CustomClass.mcGridDateTimeColumn colFecha = new(110, "Fecha", "Fecha", "dd/MM/yyyy");
             // The entry date stays hidden. The visible date column shows FechaMov.
-            d.Visible = false;
-            sfDgListMov.Columns.Add(d);
+            colFecha.Visible = false;
+            sfDgListMov.Columns.Add(colFecha);
 
 
             //tipo del movimiento.
-            CustomClass.mcGridTextColumn description = new(120, "Tipo Mov.", "TipoMovimiento");
-            sfDgListMov.Columns.Add(description);
+            CustomClass.mcGridTextColumn colTipoMov = new(120, "Tipo Mov.", "TipoMovimiento");
+            sfDgListMov.Columns.Add(colTipoMov);
 
             //fecha del movimiento
-            CustomClass.mcGridDateTimeColumn fecha = new(110, "Fecha Mov.", "FechaMov", "dd/MM/yyyy");
-            sfDgListMov.Columns.Add(fecha);
+            CustomClass.mcGridDateTimeColumn colFechaMov = new(110, "Fecha Mov.", "FechaMov", "dd/MM/yyyy");
+            sfDgListMov.Columns.Add(colFechaMov);
 
             //Usuario del movimiento
-            CustomClass.mcGridTextColumn usuario = new(200, "Usuario", "UsuarioNavigation.Nombre");
-            sfDgListMov.Columns.Add(usuario);
+            CustomClass.mcGridTextColumn colUsuario = new(200, "Usuario", "UsuarioNavigation.Nombre");
+            sfDgListMov.Columns.Add(colUsuario);
 
             //COdigo del Ordenador
-            CustomClass.mcGridTextColumn codigo = new(100, "Cód. Ordenador", "CodOrdenador");
-            sfDgListMov.Columns.Add(codigo);
+            CustomClass.mcGridTextColumn colCodOrdenador = new(100, "Cód. Ordenador", "CodOrdenador");
+            sfDgListMov.Columns.Add(colCodOrdenador);
 
             //Mov Activo
             CustomClass.mcGridCheckBoxColumn colActivo = new(100, "Mov. actual", "activo");

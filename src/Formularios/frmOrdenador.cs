@@ -15,7 +15,6 @@ using appSistemas;
 using appSistemas.CustomClass;
 using appSistemas.Formularios.Bases;
 using appSistemas.Properties;
-using Array = System.Array;
 using log4net;
 
 namespace appSistemas.Formularios
@@ -169,9 +168,9 @@ namespace appSistemas.Formularios
                 if ((string)ctl.Tag == "txt")
                 {
                     // Every control tagged "txt" must be an mcTextBox or this cast throws.
-                    mcTextBox txtnombre = (mcTextBox)ctl;
-                    txtnombre.Enabled = enable;
-                    txtnombre.ReadOnly = readOnly;
+                    mcTextBox txt = (mcTextBox)ctl;
+                    txt.Enabled = enable;
+                    txt.ReadOnly = readOnly;
                 }
                 else if ((string)ctl.Tag == "cbo")
                 {
@@ -186,8 +185,7 @@ namespace appSistemas.Formularios
 
         private void cargaCombos()
         {
-            var x = cache.clTiposOrdenador;
-            this.cboTipoOrdenador.DataSource = x.ToList();
+            this.cboTipoOrdenador.DataSource = cache.clTiposOrdenador.ToList();
             this.cboTipoOrdenador.DisplayMember = "TipoOrdenador";
             this.cboTipoOrdenador.ValueMember = "Id";
 
