@@ -66,7 +66,7 @@ namespace appSistemas.Formularios
             chkGrouping.Checked = false;
             StatusLblMovs.Margin = new Padding(50, 0, 0, 0);
         }
-        private void sfDgListaOrdenadores_QueryRowHeight(object sender, QueryRowHeightEventArgs e)
+        private void sfDgListaTelefonos_QueryRowHeight(object sender, QueryRowHeightEventArgs e)
         {
             // Only rows whose fitted height is over 24 get a custom height. For example, a user
             // name wrapping to a 40 px row grows the row, while a fitted 20 px keeps the default
@@ -94,12 +94,12 @@ namespace appSistemas.Formularios
                     throw new Exception("Error al obtener la lista de teléfonos");
                 }
                 // También obtner los últimos movimientos del teléfono
-                foreach (var u in lTelefonos)
+                foreach (var telefono in lTelefonos)
                 {
                     // The first movement flagged activo is taken as the phone's current state. A
                     // phone with no active movement keeps the user and state values the query
                     // returned.
-                    var ultmov = u.MovTelefono?.FirstOrDefault(f => f.activo == true);
+                    var ultmov = telefono.MovTelefono?.FirstOrDefault(f => f.activo == true);
 
                     if (ultmov != null)
                     {
@@ -111,15 +111,15 @@ namespace appSistemas.Formularios
                             var usuario = await consultasInformatica.GetUsuarioAsync(ultmov.Usuario.Value, source.Token);
                             if (usuario != null)
                             {
-                                u.usuario = usuario.Nombre;
-                                u.Localizacion = usuario.LocalizacionNavigation?.Localizacion;
-                                u.centro = usuario.DepartamentoNavigation?.CodDepartamento;
+                                telefono.usuario = usuario.Nombre;
+                                telefono.Localizacion = usuario.LocalizacionNavigation?.Localizacion;
+                                telefono.centro = usuario.DepartamentoNavigation?.CodDepartamento;
                             }
                         }
                         // State and date come from the movement itself, so they are set even when
                         // the user lookup returns null.
-                        u.estadoactual = ultmov.TipoMovimiento;
-                        u.fechaestado = ultmov.FechaMov;
+                        telefono.estadoactual = ultmov.TipoMovimiento;
+                        telefono.fechaestado = ultmov.FechaMov;
                     }
                 }
                 // Forzar refresco del grid
@@ -201,9 +201,9 @@ namespace appSistemas.Formularios
         }
         public override async void VerMovimientos()
         {
-            var ordenador = sfDgListaTelefonos.SelectedItem as dtoTelefonos;
+            var telefono = sfDgListaTelefonos.SelectedItem as dtoTelefonos;
 
-            if (ordenador == null)
+            if (telefono == null)
             {
                 showPopUp("Movimientos", "Debe seleccionar un ordenador de la lista", 3, Properties.Resources.Info_64x64);
                 return;
@@ -214,7 +214,7 @@ namespace appSistemas.Formularios
                 using (frmMovTelefono frmMovtelefono = new frmMovTelefono(serviceProvider))
                 {
                     var mdiPadre = (MDIMain)this.MdiParent;
-                    frmMovtelefono.telefono = ordenador;
+                    frmMovtelefono.telefono = telefono;
                     frmMovtelefono.modoTrabajo = enmModoTrabajo.Ver;
                     mdiPadre.openDialogForm(frmMovtelefono);
                     if (frmMovtelefono.refreshList)
@@ -274,8 +274,8 @@ namespace appSistemas.Formularios
             sfDgListaTelefonos.Columns.Add(clmmarca);
             mcGridTextColumn clmmodelo = new mcGridTextColumn(150, "Modelo", "ModeloNavigation.Modelo");
             sfDgListaTelefonos.Columns.Add(clmmodelo);
-            mcGridTextColumn clmMAC = new mcGridTextColumn(150, "No. IMEI", "Imei");
-            sfDgListaTelefonos.Columns.Add(clmMAC);
+            mcGridTextColumn clmImei = new mcGridTextColumn(150, "No. IMEI", "Imei");
+            sfDgListaTelefonos.Columns.Add(clmImei);
             mcGridDateTimeColumn clmfechamov = new mcGridDateTimeColumn(100, "Fecha Mov.", "fechaestado", "dd/MM/yyyy");
             sfDgListaTelefonos.Columns.Add(clmfechamov);
             mcGridTextColumn clmusuario = new mcGridTextColumn(220, "Usuario actual", "usuario");

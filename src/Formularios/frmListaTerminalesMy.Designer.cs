@@ -70,7 +70,7 @@ namespace appSistemas.Formularios
             this.Margin = new System.Windows.Forms.Padding(6, 9, 6, 9);
             this.Name = "frmListaTerminalesMy";
             this.Text = "Lista  terminales   (pymes_terminales)";
-            this.Load += new System.EventHandler(this.frmListaTeminalesMy_Load);
+            this.Load += new System.EventHandler(this.frmListaTerminalesMy_Load);
             this.Controls.SetChildIndex(this.SfDgListTerms, 0);
             ((System.ComponentModel.ISupportInitialize)this.SfDgListTerms).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);

@@ -33,7 +33,7 @@ namespace appSistemas.Formularios
         }
 
 
-        private void frmListaTeminalesMy_Load(object sender, EventArgs e)
+        private void frmListaTerminalesMy_Load(object sender, EventArgs e)
         {
             // This is created in Load, after the constructor has added every column, so the
             // chooser sees the full set, including the hidden ruta_imagen column.
@@ -209,7 +209,7 @@ namespace appSistemas.Formularios
             };
             SfDgListTerms.Columns.Add(ivCuota);
 
-            GridCheckBoxColumn ivShaHabilitado = new GridCheckBoxColumn()
+            GridCheckBoxColumn ivHabilitado = new GridCheckBoxColumn()
             {
                 AllowEditing = false,
                 AllowGrouping = true,
@@ -218,7 +218,7 @@ namespace appSistemas.Formularios
                 MappingName = "habilitado",
                 Width = 100
             };
-            SfDgListTerms.Columns.Add(ivShaHabilitado);
+            SfDgListTerms.Columns.Add(ivHabilitado);
 
             GridTextColumn ivCodEqp = new GridTextColumn()
             {

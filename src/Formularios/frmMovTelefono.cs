@@ -278,9 +278,6 @@ namespace appSistemas.Formularios
             // Only data rows are styled. The current movement is painted light green.
             if (e.RowType == RowType.DefaultRow)
             {
-                Color fore = e.Style.BackColor;
-
-
                 dtoMovTelefono movtel = e.RowData as dtoMovTelefono;
 
                 if (movtel != null)

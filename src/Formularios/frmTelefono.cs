@@ -172,9 +172,9 @@ namespace appSistemas.Formularios
 				}
 				else if ((string)control.Tag == "cbo")
 				{
-					var txt = (mcComboBox)control;
+					var cbo = (mcComboBox)control;
 
-					txt.Enabled = enable;
+					cbo.Enabled = enable;
 				}
                 else if ((string)control.Tag == "btn")
                 {
@@ -186,8 +186,7 @@ namespace appSistemas.Formularios
 		private void cargaCombos()
 		{
 
-            var lstTTelefonos = cache.clTiposTelefono;
-            cboTipoTelefono.DataSource = lstTTelefonos.ToList();
+            cboTipoTelefono.DataSource = cache.clTiposTelefono.ToList();
             cboTipoTelefono.DisplayMember = "TipoTelefono";
             cboTipoTelefono.ValueMember = "Id";
 
@@ -199,7 +198,7 @@ namespace appSistemas.Formularios
 
 
             modelos = cache.clModelos.ToList();
-			var imarca = (telefono.Marca);
+			var imarca = telefono.Marca;
 
             // The model list is only pre-filled when the phone already has a brand id above zero.
             // A new phone gets its models from cboMarca_SelectedIndexChanged once a brand is
@@ -396,17 +395,17 @@ namespace appSistemas.Formularios
                 cboModelo.DataSource = "";
                 
                 // The selected type's display name is compared with the upper-cased name of
-                // enmTipoTel.WIFI. WIFI types list brands with TipoTel 2, and every other type
-                // lists brands with TipoTel 1. A brand with null TipoTel becomes 0 and appears
+                // enmTipoTel.WIFI. WIFI types list brands with TipoTel WIFI, and every other type
+                // lists brands with TipoTel MOVIL. A brand with null TipoTel becomes 0 and appears
                 // under neither.
                 if (tipo.TipoTelefono == enmTipoTel.WIFI.ToString().ToUpper())
                 {
-                    cboMarca.DataSource = marcas.Where(m => m.TipoTel.GetValueOrDefault() == 2).ToList();
+                    cboMarca.DataSource = marcas.Where(m => m.TipoTel.GetValueOrDefault() == (int)enmTipoTel.WIFI).ToList();
                     cboModelo.Text = "";
                 }
                 else
                 {
-                    cboMarca.DataSource = marcas.Where(m => m.TipoTel.GetValueOrDefault() == 1).ToList();
+                    cboMarca.DataSource = marcas.Where(m => m.TipoTel.GetValueOrDefault() == (int)enmTipoTel.MOVIL).ToList();
                     cboModelo.Text = "";
                 }
             }
@@ -414,13 +413,13 @@ namespace appSistemas.Formularios
 
 		private void cboMarca_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var mc = cboMarca.SelectedItem as dtoMarcas;
+			var marca = cboMarca.SelectedItem as dtoMarcas;
 
-			if (mc != null )
+			if (marca != null )
 			{
                 // Models are matched to the brand through IdMarca, using the full model list
                 // cached in cargaCombos.
-                cboModelo.DataSource = modelos.Where(m => m.IdMarca == mc.Id).ToList();
+                cboModelo.DataSource = modelos.Where(m => m.IdMarca == marca.Id).ToList();
                 cboModelo.Text = "";
 			}
 
