@@ -57,10 +57,10 @@ namespace appSistemas.Formularios {
             // Only the first column (No.) is coloured. A row flagged as both a new leaver and a
             // new hire shows red.
             if (e.ColumnIndex == 0) {
-                var rele = e.DataRow.RowData as dtoV_SIS_USUARIOS;
+                var cambio = e.DataRow.RowData as dtoV_SIS_USUARIOS;
 
-                if (rele.nuevaBaja) e.Style.BackColor = Color.Red;
-                else if(rele.nuevaAlta) e.Style.BackColor = Color.LawnGreen;
+                if (cambio.nuevaBaja) e.Style.BackColor = Color.Red;
+                else if(cambio.nuevaAlta) e.Style.BackColor = Color.LawnGreen;
             }
         }
 

@@ -22,7 +22,6 @@ namespace appSistemas.Formularios
         private readonly IConsultasInformatica consultasInformatica;
         private readonly IConsultasAQCC consultasAQCC;
         private readonly ILog log;
-        private string test;
         private int recordIndex;
         private bool bajas;
         private ObservableCollection<dtoUsuarios> lUsuarios = new ObservableCollection<dtoUsuarios>();
@@ -525,64 +524,64 @@ namespace appSistemas.Formularios
             sfDgListaUsuarios.Columns.Clear();
 
             // Columna Linea ( contador)
-            GridNumericColumn myDataColumn1 = new GridNumericColumn();
-            myDataColumn1.HeaderText = "No.";
-            myDataColumn1.MappingName = "Id";
-            myDataColumn1.Format = "0";
-            myDataColumn1.Width = 80;
-            this.sfDgListaUsuarios.Columns.Add(myDataColumn1);
+            GridNumericColumn colId = new GridNumericColumn();
+            colId.HeaderText = "No.";
+            colId.MappingName = "Id";
+            colId.Format = "0";
+            colId.Width = 80;
+            this.sfDgListaUsuarios.Columns.Add(colId);
 
 
-            mcGridTextColumn lA1 = new mcGridTextColumn(100, "Cód. empl", "CodEmpleado");
-            this.sfDgListaUsuarios.Columns.Add(lA1);
+            mcGridTextColumn colCodEmpleado = new mcGridTextColumn(100, "Cód. empl", "CodEmpleado");
+            this.sfDgListaUsuarios.Columns.Add(colCodEmpleado);
 
             //
             // Columna Nombre
-            mcGridTextColumn lA3 = new mcGridTextColumn(250, "Nombre", "Nombre");
-            lA3.AllowTextWrapping = true;
-            this.sfDgListaUsuarios.Columns.Add(lA3);
+            mcGridTextColumn colNombre = new mcGridTextColumn(250, "Nombre", "Nombre");
+            colNombre.AllowTextWrapping = true;
+            this.sfDgListaUsuarios.Columns.Add(colNombre);
             //
             // Tipo de usuario
-            mcGridTextColumn lA4 = new mcGridTextColumn(100, "Tipo u.", "idTipoUsuarioNavigation.TipoUsuario");
+            mcGridTextColumn colTipoUsuario = new mcGridTextColumn(100, "Tipo u.", "idTipoUsuarioNavigation.TipoUsuario");
             // Dotted mapping names bind to properties of related objects, so those navigations
             // must be loaded with each user for the cell to show text.
-            this.sfDgListaUsuarios.Columns.Add(lA4);
+            this.sfDgListaUsuarios.Columns.Add(colTipoUsuario);
             //
             // Departamento
-            mcGridTextColumn lA5 = new mcGridTextColumn(120, "Departamento", "DepartamentoNavigation.Nombre");
-            this.sfDgListaUsuarios.Columns.Add(lA5);
+            mcGridTextColumn colDepartamento = new mcGridTextColumn(120, "Departamento", "DepartamentoNavigation.Nombre");
+            this.sfDgListaUsuarios.Columns.Add(colDepartamento);
             //
             // Zona 
-            mcGridTextColumn lA6 = new mcGridTextColumn(100, "Zona", "ZonaNavigation.Zona");
-            this.sfDgListaUsuarios.Columns.Add(lA6);
+            mcGridTextColumn colZona = new mcGridTextColumn(100, "Zona", "ZonaNavigation.Zona");
+            this.sfDgListaUsuarios.Columns.Add(colZona);
             //
             // Tipo F.V
-            mcGridTextColumn lA7 = new mcGridTextColumn(100, "Tipo F.V.", "TipoFVNavigation.TipoFV");
-            this.sfDgListaUsuarios.Columns.Add(lA7);
+            mcGridTextColumn colTipoFV = new mcGridTextColumn(100, "Tipo F.V.", "TipoFVNavigation.TipoFV");
+            this.sfDgListaUsuarios.Columns.Add(colTipoFV);
             // 
             // Centro 
-            mcGridTextColumn lA8 = new mcGridTextColumn(150, "Centro", "idCentroNavigation.Nombre");
+            mcGridTextColumn colCentro = new mcGridTextColumn(150, "Centro", "idCentroNavigation.Nombre");
             // Hidden by default; it can be shown through the column chooser.
-            lA8.Visible = false;
-            this.sfDgListaUsuarios.Columns.Add(lA8);
+            colCentro.Visible = false;
+            this.sfDgListaUsuarios.Columns.Add(colCentro);
             //
             // Estado
-            mcGridTextColumn lA9 = new mcGridTextColumn(100, "Estado", "EstadoNavigation.Estado");
-            this.sfDgListaUsuarios.Columns.Add(lA9);
+            mcGridTextColumn colEstado = new mcGridTextColumn(100, "Estado", "EstadoNavigation.Estado");
+            this.sfDgListaUsuarios.Columns.Add(colEstado);
             //
             // Telf
-            mcGridTextColumn lA10 = new mcGridTextColumn(150, "Teléfono 1", "Telefono1");
-            this.sfDgListaUsuarios.Columns.Add(lA10);
-            mcGridTextColumn lA11 = new mcGridTextColumn(150, "Telf. Móvil", "Movil");
-            this.sfDgListaUsuarios.Columns.Add(lA11);
+            mcGridTextColumn colTelefono1 = new mcGridTextColumn(150, "Teléfono 1", "Telefono1");
+            this.sfDgListaUsuarios.Columns.Add(colTelefono1);
+            mcGridTextColumn colMovil = new mcGridTextColumn(150, "Telf. Móvil", "Movil");
+            this.sfDgListaUsuarios.Columns.Add(colMovil);
             //
-            mcGridTextColumn lA12 = new mcGridTextColumn(100, "Extensión", "Extension");
-            this.sfDgListaUsuarios.Columns.Add(lA12);
-            mcGridTextColumn lA13 = new mcGridTextColumn(100, "Ext. Móvil", "ExtMovil");
-            this.sfDgListaUsuarios.Columns.Add(lA13);
+            mcGridTextColumn colExtension = new mcGridTextColumn(100, "Extensión", "Extension");
+            this.sfDgListaUsuarios.Columns.Add(colExtension);
+            mcGridTextColumn colExtMovil = new mcGridTextColumn(100, "Ext. Móvil", "ExtMovil");
+            this.sfDgListaUsuarios.Columns.Add(colExtMovil);
             //
-            mcGridTextColumn lA14 = new mcGridTextColumn(250, "Correo Eléctrónico", "Email");
-            this.sfDgListaUsuarios.Columns.Add(lA14);
+            mcGridTextColumn colEmail = new mcGridTextColumn(250, "Correo Eléctrónico", "Email");
+            this.sfDgListaUsuarios.Columns.Add(colEmail);
 
 
 

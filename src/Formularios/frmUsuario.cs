@@ -335,8 +335,8 @@ namespace appSistemas.Formularios
             usuario.TipoFV = (int?)cboTipoFV.SelectedValue;
             usuario.idTipoUsuario = (int?)cboTipoUsuario.SelectedValue ?? 0;
             usuario.Departamento = (int?)cboDepartamento.SelectedValue ?? 0;
-            usuario.Zona = (int?)cboZona.SelectedValue == null ? null : (int?)cboZona.SelectedValue;
-            usuario.idCentro = (int?)cboCentro.SelectedValue == null ? null : (int?)cboCentro.SelectedValue;
+            usuario.Zona = (int?)cboZona.SelectedValue;
+            usuario.idCentro = (int?)cboCentro.SelectedValue;
             usuario.icc = txtICC.Text;
             usuario.puk1 = txtPUK.Text;
             usuario.grupotel = txtGrupoTel.Text;

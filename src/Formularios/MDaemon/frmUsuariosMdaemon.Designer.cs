@@ -55,7 +55,7 @@ namespace appSistemas.Formularios.MDaemon
             this.pnFechaFW = new appSistemas.CustomClass.mcPanel();
             this.dtReenvioHasta = new appSistemas.CustomClass.mcDateTimePicker();
             this.dtReenvioDesde = new appSistemas.CustomClass.mcDateTimePicker();
-            this.dtHasta = new appSistemas.CustomClass.mcLabel();
+            this.lblHasta = new appSistemas.CustomClass.mcLabel();
             this.lblDesde = new appSistemas.CustomClass.mcLabel();
             this.mcLabel18 = new appSistemas.CustomClass.mcLabel();
             this.lblCuentas = new appSistemas.CustomClass.mcLabel();
@@ -633,7 +633,7 @@ namespace appSistemas.Formularios.MDaemon
             // 
             this.pnFechaFW.Controls.Add(this.dtReenvioHasta);
             this.pnFechaFW.Controls.Add(this.dtReenvioDesde);
-            this.pnFechaFW.Controls.Add(this.dtHasta);
+            this.pnFechaFW.Controls.Add(this.lblHasta);
             this.pnFechaFW.Controls.Add(this.lblDesde);
             this.pnFechaFW.Location = new System.Drawing.Point(18, 120);
             this.pnFechaFW.Name = "pnFechaFW";
@@ -663,15 +663,15 @@ namespace appSistemas.Formularios.MDaemon
             this.dtReenvioDesde.Tag = "dtp";
             this.dtReenvioDesde.ToolTipText = "";
             // 
-            // dtHasta
+            // lblHasta
             // 
-            this.dtHasta.AutoSize = true;
-            this.dtHasta.Location = new System.Drawing.Point(17, 48);
-            this.dtHasta.Name = "dtHasta";
-            this.dtHasta.Size = new System.Drawing.Size(37, 15);
-            this.dtHasta.TabIndex = 8;
-            this.dtHasta.Tag = "lbl";
-            this.dtHasta.Text = "Hasta";
+            this.lblHasta.AutoSize = true;
+            this.lblHasta.Location = new System.Drawing.Point(17, 48);
+            this.lblHasta.Name = "lblHasta";
+            this.lblHasta.Size = new System.Drawing.Size(37, 15);
+            this.lblHasta.TabIndex = 8;
+            this.lblHasta.Tag = "lbl";
+            this.lblHasta.Text = "Hasta";
             // 
             // lblDesde
             // 
@@ -1097,7 +1097,7 @@ namespace appSistemas.Formularios.MDaemon
         private appSistemas.CustomClass.mcButton mcButton6;
         private appSistemas.CustomClass.mcLabel mcLabel15;
         private appSistemas.CustomClass.mcLabel mcLabel18;
-        private appSistemas.CustomClass.mcLabel dtHasta;
+        private appSistemas.CustomClass.mcLabel lblHasta;
         private appSistemas.CustomClass.mcLabel lblDesde;
         private appSistemas.CustomClass.mcTextBox txtReenvioDomain;
         private appSistemas.CustomClass.mcCheckBox chkWebmail;

@@ -20,7 +20,7 @@ namespace appSistemas.Formularios.MDaemon
     public partial class frmUsuariosMdaemon : appSistemas.Formularios.Bases.frmBaseDetalle
     {        
         #region "Constantes y Variables"
-        private readonly global::System.IServiceProvider serviceProvider;
+        private readonly IServiceProvider serviceProvider;
         private readonly IMDconsultas mdconsultas;
         private readonly IConsultasDbIntracomm consultasDbIntracomm;
         private readonly ILog log;
@@ -40,7 +40,7 @@ namespace appSistemas.Formularios.MDaemon
         /// configureGUI runs after InitializeComponent because it rearranges and restyles controls
         /// that must already exist.
         /// </summary>
-        public frmUsuariosMdaemon(global::System.IServiceProvider _serviceProvider)
+        public frmUsuariosMdaemon(IServiceProvider _serviceProvider)
         {
             this.serviceProvider = _serviceProvider;
             this.mdconsultas = serviceProvider.GetService<IMDconsultas>();
@@ -74,9 +74,8 @@ namespace appSistemas.Formularios.MDaemon
         /// </summary>
         public bool checkStatusServer()
         {
-            bool t_status = false;
             if (mdconsultas.getVersionInfo() == null)
-                return t_status;
+                return false;
             else
                 return true;
         }
@@ -143,14 +142,14 @@ namespace appSistemas.Formularios.MDaemon
                 // A forwarding date is shown only when it parses and falls after 2000-01-01, the
                 // pickers' MinDateTime. Anything else, including an empty string or exactly
                 // 2000-01-01, shows 2000-01-01, the value used here for "no date".
-                if (DateTime.TryParse(usuario.userReenvio.startFW, out DateTime whatDateI) == true && whatDateI > new DateTime(2000, 1, 1))
+                if (DateTime.TryParse(usuario.userReenvio.startFW, out DateTime t_Desde) == true && t_Desde > new DateTime(2000, 1, 1))
                 {
                     dtReenvioDesde.Value = Convert.ToDateTime(usuario.userReenvio.startFW);
                 }
                 else
                 { dtReenvioDesde.Value = new DateTime(2000, 1, 1); }
 
-                if (DateTime.TryParse(usuario.userReenvio.endFW, out DateTime whatDateII) == true && whatDateII > new DateTime(2000, 1, 1))
+                if (DateTime.TryParse(usuario.userReenvio.endFW, out DateTime t_Hasta) == true && t_Hasta > new DateTime(2000, 1, 1))
                 {
                     dtReenvioHasta.Value = Convert.ToDateTime(usuario.userReenvio.endFW);
                 }
@@ -268,12 +267,12 @@ namespace appSistemas.Formularios.MDaemon
 
         private async Task<bool> getWebmailFormat()
         {
-            // Any O365 value other than 1, including null, selects index 0.
+            // Any O365 value other than 1 selects index 0.
             var result = await consultasDbIntracomm.getUserAsync(usuario.Email);
             if (result == null) { return false; }
             else
             {
-                if ((int?)result.O365 == 1)
+                if (result.O365 == 1)
                 { cboSelWebMail.SelectedIndex = 1; }
                 else
                 { cboSelWebMail.SelectedIndex = 0; }
@@ -309,10 +308,10 @@ namespace appSistemas.Formularios.MDaemon
 
         private async Task eliminarItem()
         {
-            var t_Obj = tbcMDaemon.Tag;
-            if (t_Obj is MDtagtab)
+            var t_Tab = tbcMDaemon.Tag;
+            if (t_Tab is MDtagtab)
             {
-                switch ((MDtagtab)t_Obj)
+                switch ((MDtagtab)t_Tab)
                 {
                     case MDtagtab.userdetail:
                         // Same confirmation as btnCancel_Click. Here success shows no message, and
@@ -382,10 +381,10 @@ namespace appSistemas.Formularios.MDaemon
         }
         private async Task additem()
         {
-            var t_Obj = tbListDistrib.Tag;
-            if (t_Obj is MDtagtab)
+            var t_Tab = tbListDistrib.Tag;
+            if (t_Tab is MDtagtab)
             {
-                switch ((MDtagtab)t_Obj)
+                switch ((MDtagtab)t_Tab)
                 {
                     case MDtagtab.userdetail:
                         break;
@@ -425,15 +424,14 @@ namespace appSistemas.Formularios.MDaemon
         }
         private void modificarItem()
         {
-            var t_Obj = tbListDistrib.Tag;
-            if (t_Obj is MDtagtab)
+            var t_Tab = tbListDistrib.Tag;
+            if (t_Tab is MDtagtab)
             {
-                switch ((MDtagtab)t_Obj)
+                switch ((MDtagtab)t_Tab)
                 {
                     case MDtagtab.userdetail:
                         break;
                     case MDtagtab.listas:
-                        var t_ValorOrig = string.Empty;
                         break;
                     case MDtagtab.alias:
                         break;
@@ -451,10 +449,10 @@ namespace appSistemas.Formularios.MDaemon
             if (usuario == null) { return; }
             if (string.IsNullOrEmpty(usuario.Email) == false)
             {
-                var t_Obj = tbcMDaemon.Tag;
-                if (t_Obj is MDtagtab)
+                var t_Tab = tbcMDaemon.Tag;
+                if (t_Tab is MDtagtab)
                 {
-                    switch ((MDtagtab)t_Obj)
+                    switch ((MDtagtab)t_Tab)
                     {
                         case MDtagtab.userdetail:
                             btnNuevo.Visible = true;
@@ -489,7 +487,7 @@ namespace appSistemas.Formularios.MDaemon
             {
                 // Index 1 of the webmail combo sends true for the O365 flag. This matches
                 // getWebmailFormat, which selects index 1 only when O365 equals 1.
-                var result = await consultasDbIntracomm.update_mysql_O365(usuario.Email, cboSelWebMail.SelectedIndex == 1 ? true : false);
+                var result = await consultasDbIntracomm.update_mysql_O365(usuario.Email, cboSelWebMail.SelectedIndex == 1);
                 if (result)
                 { showPopUp("Cambio de Webmail ", $"Se ha cambiado correctamente el tipo de correo en intracomm  ", 5, Properties.Resources.Info_64x64); }
                 else
@@ -514,10 +512,10 @@ namespace appSistemas.Formularios.MDaemon
 
         private async Task guardarCambios()
         {
-            var t_Obj = tbcMDaemon.Tag;
-            if (t_Obj is MDtagtab)
+            var t_Tab = tbcMDaemon.Tag;
+            if (t_Tab is MDtagtab)
             {
-                switch ((MDtagtab)t_Obj)
+                switch ((MDtagtab)t_Tab)
                 {
                     case MDtagtab.userdetail:                        
                         break;
@@ -556,9 +554,9 @@ namespace appSistemas.Formularios.MDaemon
             toolStripMenu.Items.Insert(1, t_btnNuevo);
             this.btnNuevo.Padding = new Padding(40, 0, 10, 0);
 
-            var t_bntGuardar = toolStripMenu.Items["btnGuardar"] as ToolStripButton;
-            toolStripMenu.Items.Remove(t_bntGuardar);
-            toolStripMenu.Items.Insert(2, t_bntGuardar);
+            var t_btnGuardar = toolStripMenu.Items["btnGuardar"] as ToolStripButton;
+            toolStripMenu.Items.Remove(t_btnGuardar);
+            toolStripMenu.Items.Insert(2, t_btnGuardar);
             this.btnGuardar.Padding = new Padding(50, 0, 10, 0);
 
             var t_btnCancel = toolStripMenu.Items["btnCancel"] as ToolStripButton;
@@ -583,11 +581,11 @@ namespace appSistemas.Formularios.MDaemon
 
         private async void CargarCombos()
         {
-            var tWEb = Enum.GetValues(typeof(enmTipoWebmail));
+            var t_TiposWebmail = Enum.GetValues(typeof(enmTipoWebmail));
             // The combo index follows the declaration order of enmTipoWebmail. getWebmailFormat,
             // cambiarTipoCorreo and cboSelWebMail_SelectedIndexChanged all treat indexes 0 and 1
             // by position.
-            this.cboSelWebMail.DataSource = tWEb;
+            this.cboSelWebMail.DataSource = t_TiposWebmail;
             var t_Dominios = await mdconsultas.getDomain();
             cboDominios.Items.AddRange(t_Dominios.ToArray());
             // Setting index 0 throws ArgumentOutOfRangeException when getDomain returns an empty
@@ -687,7 +685,6 @@ namespace appSistemas.Formularios.MDaemon
 
         private async void txtEmailPass_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            string? pass = null;
             using var frm = new frmEntradaDatos();
             frm.labelText = "Introduce una contraseña válida";
             // Cancel just closes the dialog. OK passes the typed text to cambiarPassword, which
@@ -699,8 +696,7 @@ namespace appSistemas.Formularios.MDaemon
             }
             else if (dr == DialogResult.OK)
             {
-                pass = frm.textResult;
-                await cambiarPassword(pass);
+                await cambiarPassword(frm.textResult);
             }
         }
 
@@ -819,24 +815,24 @@ namespace appSistemas.Formularios.MDaemon
             // The strings newAlias, id and idGroup name the field each column shows. eliminarItem
             // reads the same newAlias and idGroup from the selected rows. AutoGenerateColumns is
             // off in the designer, so this is the only column shown.
-            mcGridTextColumn Column = new mcGridTextColumn(500, "Lista de Alias", "newAlias");
-            this.sfDgListaAlias.Columns.Add(Column);
+            mcGridTextColumn cAlias = new mcGridTextColumn(500, "Lista de Alias", "newAlias");
+            this.sfDgListaAlias.Columns.Add(cAlias);
 
             this.sfDgListaDistrib.Style.HeaderStyle.BackColor = SystemColors.MenuHighlight;
             this.sfDgListaDistrib.Style.HeaderStyle.TextColor = Color.White;
             this.sfDgListaDistrib.EnableDataVirtualization = true;
             this.sfDgListaDistrib.Style.HeaderStyle.Font.FontStyle = FontStyle.Bold;
             this.sfDgListaDistrib.Columns.Clear();
-            mcGridTextColumn Column1 = new mcGridTextColumn(500, "Listas de Distribución", "id");
-            this.sfDgListaDistrib.Columns.Add(Column1);
+            mcGridTextColumn cListas = new mcGridTextColumn(500, "Listas de Distribución", "id");
+            this.sfDgListaDistrib.Columns.Add(cListas);
 
             this.sfDgListaGrupos.Style.HeaderStyle.BackColor = SystemColors.MenuHighlight;
             this.sfDgListaGrupos.Style.HeaderStyle.TextColor = Color.White;
             this.sfDgListaGrupos.EnableDataVirtualization = true;
             this.sfDgListaGrupos.Style.HeaderStyle.Font.FontStyle = FontStyle.Bold;
             this.sfDgListaGrupos.Columns.Clear();
-            mcGridTextColumn Column2 = new mcGridTextColumn(500, "Lista de Grupos", "idGroup");
-            this.sfDgListaGrupos.Columns.Add(Column2);
+            mcGridTextColumn cGrupos = new mcGridTextColumn(500, "Lista de Grupos", "idGroup");
+            this.sfDgListaGrupos.Columns.Add(cGrupos);
         }
 
         private void cboSelWebMail_SelectedIndexChanged(object sender, EventArgs e)
