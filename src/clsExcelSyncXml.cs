@@ -13,15 +13,15 @@ namespace appSistemas
     /// </summary>
     internal class clsExcelSyncXml : IDisposable
     {
-        private bool disposing = false;
+        private bool disposed = false;
         public void Dispose()
         {
-            if(disposing)
+            if(disposed)
             {
                 return;
             }
 
-            disposing = true;
+            disposed = true;
 
             GC.SuppressFinalize(this);
         }
@@ -32,8 +32,7 @@ namespace appSistemas
         /// </summary>
         public IWorkbook openWorkbook (string excelFile, bool readOnly, bool visible = false)
         {
-            ExcelEngine Excel = new ExcelEngine();
-            return Excel.Excel.Workbooks.Open(excelFile);
+            return new ExcelEngine().Excel.Workbooks.Open(excelFile);
         }
 
         /// <summary>
@@ -42,21 +41,20 @@ namespace appSistemas
         /// </summary>
         public bool closeWorkbook (IWorkbook book, bool save)
         {
-            bool ret = false;
             book.Close(save);
 
-            return ret;
+            return false;
         }
 
         public List<string> getListWorkSheets (IWorkbook book, bool includeHidenSheets)
         {
             var ret = new List<string>();
 
-            foreach (IWorksheet shet in book.Worksheets)
+            foreach (IWorksheet sheet in book.Worksheets)
             {
                 // Very hidden sheets are never listed, even when includeHidenSheets is true.
-                if (shet.Visibility == WorksheetVisibility.Visible || (shet.Visibility == WorksheetVisibility.Hidden && includeHidenSheets))
-                    ret.Add(shet.Name);
+                if (sheet.Visibility == WorksheetVisibility.Visible || (sheet.Visibility == WorksheetVisibility.Hidden && includeHidenSheets))
+                    ret.Add(sheet.Name);
             }
 
             return ret;
@@ -64,11 +62,7 @@ namespace appSistemas
 
         public IWorksheet getSheet (IWorkbook book, string sheetName)
         {
-            var ret = book.Worksheets[sheetName];
-
-            int hojas = book.Worksheets.Count();
-
-            return ret;
+            return book.Worksheets[sheetName];
         }
 
         /// <summary>
@@ -79,25 +73,25 @@ namespace appSistemas
         {
             try
             {
-                Dictionary<string, string> dictlast = new Dictionary<string, string>();
+                Dictionary<string, string> columnas = new Dictionary<string, string>();
 
                 if (sheet.Name.ToUpper() == configuracion.tTVENTA.nombreHoja.ToUpper())
                 {
-                    dictlast.Add("MARCA", "MARCA"); dictlast.Add("MODELO", "DESCRIPCION"); dictlast.Add("COD. SAP", "COD_SAP");
-                    dictlast.Add("Precio VENTA", "PRECIO"); dictlast.Add("TIPO EQUIPO", "TIPO_EQUIPO"); dictlast.Add("GAMA", "GAMA");
-                    dictlast.Add("FAMILIA", "FAMILIA"); dictlast.Add("CATEGORÍA", "CATEGORIA");
+                    columnas.Add("MARCA", "MARCA"); columnas.Add("MODELO", "DESCRIPCION"); columnas.Add("COD. SAP", "COD_SAP");
+                    columnas.Add("Precio VENTA", "PRECIO"); columnas.Add("TIPO EQUIPO", "TIPO_EQUIPO"); columnas.Add("GAMA", "GAMA");
+                    columnas.Add("FAMILIA", "FAMILIA"); columnas.Add("CATEGORÍA", "CATEGORIA");
                 }
                 else if (sheet.Name.ToUpper() == configuracion.tTMA.nombreHoja.ToUpper())
                 {
-                    dictlast.Add("Comercial", "DESCRIPCION"); dictlast.Add("Equipo", "COD_EQUIPO"); dictlast.Add("SAP", "COD_SAP");
-                    dictlast.Add("Precio SAP", "PRECIO"); dictlast.Add("Cuota mensual", "CUOTA"); dictlast.Add("TIPO", "TIPO_EQUIPO");
-                    dictlast.Add("Duración Permanencia", "PERMANENCIA"); dictlast.Add("GAMA", "GAMA");
+                    columnas.Add("Comercial", "DESCRIPCION"); columnas.Add("Equipo", "COD_EQUIPO"); columnas.Add("SAP", "COD_SAP");
+                    columnas.Add("Precio SAP", "PRECIO"); columnas.Add("Cuota mensual", "CUOTA"); columnas.Add("TIPO", "TIPO_EQUIPO");
+                    columnas.Add("Duración Permanencia", "PERMANENCIA"); columnas.Add("GAMA", "GAMA");
                 }
                 else if (sheet.Name.ToUpper() == configuracion.tMFE.nombreHoja.ToUpper())
                 {
-                    dictlast.Add("Comercial", "DESCRIPCION"); dictlast.Add("Equipo", "COD_EQUIPO"); dictlast.Add("SAP", "COD_SAP");
-                    dictlast.Add("Precio SAP", "PRECIO"); dictlast.Add("Cuota mensual", "CUOTA"); dictlast.Add("TIPO", "TIPO_EQUIPO");
-                    dictlast.Add("Duración Permanencia", "PERMANENCIA"); dictlast.Add("GAMA", "GAMA");
+                    columnas.Add("Comercial", "DESCRIPCION"); columnas.Add("Equipo", "COD_EQUIPO"); columnas.Add("SAP", "COD_SAP");
+                    columnas.Add("Precio SAP", "PRECIO"); columnas.Add("Cuota mensual", "CUOTA"); columnas.Add("TIPO", "TIPO_EQUIPO");
+                    columnas.Add("Duración Permanencia", "PERMANENCIA"); columnas.Add("GAMA", "GAMA");
                 }
                 else
                 {
@@ -109,7 +103,7 @@ namespace appSistemas
                 var lista = sheet.ExportData<TARIFAS>(1, 1, 
                     configuracion.MaxRowsReading, 
                     30, 
-                    dictlast);
+                    columnas);
 
                 // TIPO_TARIFA is stored upper-cased, and convertTipoTarifa compares it with the
                 // upper-cased configured nombreHoja.

@@ -411,7 +411,7 @@ namespace appSistemas.Formularios
             Name = "MDIMain";
             ShowInTaskbar = true;
             Text = "Gestión de Sistemas";
-            FormClosing += MainMDI_FormClosing;
+            FormClosing += MDIMain_FormClosing;
             Load += MDIMain_Load;
             KeyDown += MDIMain_KeyDown;
             statusStrip.ResumeLayout(false);

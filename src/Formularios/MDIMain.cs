@@ -85,7 +85,7 @@ namespace appSistemas.Formularios
         /// Settings are saved and the close is logged on every close attempt, including ones the
         /// user cancels.
         /// </summary>
-        private void MainMDI_FormClosing(object sender, FormClosingEventArgs e)
+        private void MDIMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             // actionClose returns true when the user answers No, and that keeps the window open.
             if (actionClose()) { e.Cancel = true; }
@@ -143,20 +143,20 @@ namespace appSistemas.Formularios
         /// </summary>
         public void openChildForm(Form frm, bool multi = false)
         {
-            Form? frm1 = null;
+            Form? frmAbierto = null;
 
             //Si no es multiInstancia, buscamos si está abierto y lo traemos adelante
             if (!multi)
             {
                 // This searches every open form in the application, not only MDI children, and
                 // matches on Name alone.
-                frm1 = Application.OpenForms.Cast<Form>().FirstOrDefault(h => h.Name == frm.Name);
+                frmAbierto = Application.OpenForms.Cast<Form>().FirstOrDefault(h => h.Name == frm.Name);
             }
 
 
-            if (frm1 != null)
+            if (frmAbierto != null)
             {
-                frm1.BringToFront();
+                frmAbierto.BringToFront();
                 frm.Dispose();
                 return;
             }
@@ -348,7 +348,7 @@ namespace appSistemas.Formularios
                     procGetTelefonos();
                     break;
                 case 1:
-                    procGetTelefomo();
+                    procGetTelefono();
                     break;
 
                 default:
@@ -362,7 +362,7 @@ namespace appSistemas.Formularios
             openChildForm(frm, configuracion.formHijosMultiInstancia);
         }
 
-        void procGetTelefomo()
+        void procGetTelefono()
         {
             using (frmTelefono dlg = new frmTelefono(serviceProvider))
             {
@@ -435,7 +435,7 @@ namespace appSistemas.Formularios
             openChildForm(frm);
         }
         #endregion
-        #region confImpresoras
+        #region Configuracion
 
         private void gwConfiguracion_GroupViewItemSelected(object sender, EventArgs e)
         {
@@ -491,17 +491,17 @@ namespace appSistemas.Formularios
         {
             //Obtenemos los datos del técnico actual
             CancellationTokenSource cts = new CancellationTokenSource();
-            IConsultasInformatica cls = serviceProvider.GetService<IConsultasInformatica>();
+            IConsultasInformatica consultasInformatica = serviceProvider.GetService<IConsultasInformatica>();
             // This waits two seconds before querying. The continuation resumes on the UI thread,
             // which is why the label can be updated directly.
             await Task.Delay(2000);
-            dtoTecnicos tecnicos = await cls.GetTecnicoAsync(cts.Token, configuracion.tecnicoActual);
+            dtoTecnicos tecnico = await consultasInformatica.GetTecnicoAsync(cts.Token, configuracion.tecnicoActual);
             // When the lookup returns null, the label is left empty and stays as the designer set
             // it.
-            if (tecnicos != null)
+            if (tecnico != null)
             {
                 toolStripStatusLabel2.Visible = true;
-                toolStripStatusLabel2.Text = $"Técnico : {tecnicos.Tecnico}";
+                toolStripStatusLabel2.Text = $"Técnico : {tecnico.Tecnico}";
             }
             
         }

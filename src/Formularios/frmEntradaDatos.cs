@@ -36,16 +36,14 @@ namespace appSistemas.Formularios {
         }
 
         private void mcTextBox1_KeyPress(object sender, KeyPressEventArgs e) {
-            Int16 kCode = Convert.ToInt16(e.KeyChar);
-
-            switch (kCode) {
+            switch (Convert.ToInt16(e.KeyChar)) {
                 // Enter arrives as KeyChar '\r', code 13, the same value as Keys.Enter. Every
                 // other key falls through and is typed normally.
                 case (int)Keys.Enter: // 13
                     // Store the text first, because setting DialogResult closes a dialog shown
                     // with ShowDialog.
                     textResult= mcTextBox1.Text;
-                base.DialogResult = DialogResult.OK;
+                    DialogResult = DialogResult.OK;
                     break;
 
             }

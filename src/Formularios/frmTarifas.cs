@@ -146,7 +146,7 @@ namespace appSistemas.Formularios
             this.SuspendLayout();
             lGamas.Clear();
 
-            using (var c_mg = new clsFunciones())
+            using (new clsFunciones())
             {
             }
 
@@ -192,11 +192,11 @@ namespace appSistemas.Formularios
             // Only the CAMBIO column is coloured. "@" is a changed tariff (orange), "B" is
             // withdrawn (light salmon) and "+" is new (light sky blue). Any other code keeps the
             // default background.
-            TARIFAS tarifas = e.DataRow.RowData as TARIFAS;
+            TARIFAS tarifa = e.DataRow.RowData as TARIFAS;
 
             if (e.Column.MappingName == "CAMBIO")
             {
-                switch (tarifas.CAMBIO)
+                switch (tarifa.CAMBIO)
                 {
                     case "@":
                         e.Style.BackColor = Color.Orange;
@@ -212,7 +212,7 @@ namespace appSistemas.Formularios
         }
 
 
-        private void SdgTarifas_CellClick(object? sender, Syncfusion.WinForms.DataGrid.Events.CellClickEventArgs e)
+        private void sfdgTarifas_CellClick(object? sender, Syncfusion.WinForms.DataGrid.Events.CellClickEventArgs e)
         {
         }
 
@@ -376,7 +376,7 @@ namespace appSistemas.Formularios
             this.sfdgTarifas.Text = "sfDataGrid2";
             this.sfdgTarifas.QueryCellStyle += sfdgTarifas_QueryCellStyle;
             this.sfdgTarifas.DrawCell += sfdgTarifas_DrawCell;
-            this.sfdgTarifas.CellClick += SdgTarifas_CellClick;
+            this.sfdgTarifas.CellClick += sfdgTarifas_CellClick;
             // 
             // contextMenuStrip1
             // 
@@ -517,7 +517,7 @@ namespace appSistemas.Formularios
 
             // Fill mode lets the description take the width left over by the other columns, with
             // 300 as its starting width.
-            var colDescripScial = new Syncfusion.WinForms.DataGrid.GridTextColumn()
+            var colDescripcion = new Syncfusion.WinForms.DataGrid.GridTextColumn()
             {
                 AllowEditing = false,
                 AllowGrouping = false,
@@ -527,7 +527,7 @@ namespace appSistemas.Formularios
                 MappingName = "DESCRIPCION",
                 Width = 300,
             };
-            this.sfdgTarifas.Columns.Add(colDescripScial);
+            this.sfdgTarifas.Columns.Add(colDescripcion);
 
             var colCodSAP = new Syncfusion.WinForms.DataGrid.GridTextColumn()
             {
