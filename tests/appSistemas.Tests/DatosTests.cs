@@ -19,22 +19,22 @@ namespace appSistemas.Tests
     public class DatosTests
     {
         private readonly IServiceProvider servicios = Ui.Servicios;
-        private readonly string marca = "test-" + Guid.NewGuid().ToString("N");
+        private readonly string prefijo = "test-" + Guid.NewGuid().ToString("N");
         private IConsultasInformatica ci => servicios.GetService<IConsultasInformatica>();
 
         /// <summary>Removes the rows tagged with this test's mark (its users, computers, brands).</summary>
         private void limpiar()
         {
             using var cn = Ui.Conexion();
-            cn.Execute(@"DELETE m FROM movordenador m JOIN ordenadores o ON o.Id = m.Ordenador WHERE o.NSerie = @marca;
-                DELETE FROM ordenadores WHERE NSerie = @marca;
-                DELETE m FROM movtelefono m JOIN telefonos t ON t.Id = m.Telefono WHERE t.NoSerie = @marca; DELETE FROM telefonos WHERE NoSerie = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@marca, '%');
-                DELETE FROM modelos WHERE Modelo = @marca; DELETE FROM marcas WHERE Marca = @marca;", new { marca });
+            cn.Execute(@"DELETE m FROM movordenador m JOIN ordenadores o ON o.Id = m.Ordenador WHERE o.NSerie = @prefijo;
+                DELETE FROM ordenadores WHERE NSerie = @prefijo;
+                DELETE m FROM movtelefono m JOIN telefonos t ON t.Id = m.Telefono WHERE t.NoSerie = @prefijo; DELETE FROM telefonos WHERE NoSerie = @prefijo; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@prefijo, '%');
+                DELETE FROM modelos WHERE Modelo = @prefijo; DELETE FROM marcas WHERE Marca = @prefijo;", new { prefijo });
         }
 
         private async Task<dtoUsuarios> nuevoUsuario(string sufijo, int estado)
         {
-            var u = new dtoUsuarios { Nombre = marca + sufijo, CodEmpleado = "T" + sufijo, Estado = estado, Localizacion = 5 };
+            var u = new dtoUsuarios { Nombre = prefijo + sufijo, CodEmpleado = "T" + sufijo, Estado = estado, Localizacion = 5 };
             Assert.True(await ci.SaveUsuarioAsync(u));
             return u;
         }
@@ -65,12 +65,12 @@ namespace appSistemas.Tests
                 var u = await nuevoUsuario("-1", 1);
                 Assert.True(u.Id > 0);
 
-                u.Nombre = marca + "-2";
+                u.Nombre = prefijo + "-2";
                 u.Departamento = 1;
                 Assert.True(await ci.SaveUsuarioAsync(u));
 
                 var leido = await ci.GetUsuarioAsync(u.Id, CancellationToken.None);
-                Assert.Equal(marca + "-2", leido.Nombre);
+                Assert.Equal(prefijo + "-2", leido.Nombre);
                 Assert.Equal("INF", leido.DepartamentoNavigation.CodDepartamento);
                 Assert.Equal("Sin asignar", leido.LocalizacionNavigation.Localizacion);
                 Assert.Equal(DateTime.Today, leido.FechaUltAct);
@@ -81,11 +81,11 @@ namespace appSistemas.Tests
         /// <summary>A computer of a brand and model of this test's mark.</summary>
         private async Task<dtoOrdenadores> nuevoOrdenador()
         {
-            var m = new dtoMarcas { Marca = marca, ordenador = true, telefono = true };
+            var m = new dtoMarcas { Marca = prefijo, ordenador = true, telefono = true };
             await ci.SaveMarcaAsync(m);
-            var mo = new dtoModelos { IdMarca = m.Id, Modelo = marca, ordenador = true, telefono = true };
+            var mo = new dtoModelos { IdMarca = m.Id, Modelo = prefijo, ordenador = true, telefono = true };
             await ci.SaveModeloAsync(mo);
-            var pc = new dtoOrdenadores { NSerie = marca, TipoOrdenador = 1, Marca = m.Id, Modelo = mo.Id };
+            var pc = new dtoOrdenadores { NSerie = prefijo, TipoOrdenador = 1, Marca = m.Id, Modelo = mo.Id };
             await ci.SaveOrdenadorAsync(pc);
             return pc;
         }
@@ -114,7 +114,7 @@ namespace appSistemas.Tests
                 var leido = await ci.GetOrdenadorAsync(pc.Id, CancellationToken.None);
                 Assert.True(leido.Baja);
                 Assert.Equal("BAJA", leido.CodOrdenador);
-                Assert.Equal(marca, leido.ModeloNavigation.Modelo);
+                Assert.Equal(prefijo, leido.ModeloNavigation.Modelo);
                 Assert.Single(leido.MovOrdenador, x => x.activo);
             }
             finally { limpiar(); }
@@ -142,7 +142,7 @@ namespace appSistemas.Tests
             {
                 var usuario = await nuevoUsuario("-del", 1);
                 var pc = await nuevoOrdenador();
-                var tel = new dtoTelefonos { TipoTelefono = 1, Marca = pc.Marca, Modelo = pc.Modelo, NoSerie = marca };
+                var tel = new dtoTelefonos { TipoTelefono = 1, Marca = pc.Marca, Modelo = pc.Modelo, NoSerie = prefijo };
                 await ci.SaveTelefonoAsync(tel);
                 await ci.createNewMovOrdenadorAsync(pc, new dtoMovOrdenador { Fecha = DateTime.Today, TipoMovimiento = "Entrega", Usuario = usuario.Id });
                 await ci.createNewMovTelefonoAsync(tel, new dtoMovTelefono { Fecha = DateTime.Today, TipoMovimiento = "Entrega", Usuario = usuario.Id });
@@ -173,7 +173,7 @@ namespace appSistemas.Tests
         public async Task AQCC_returns_the_hires_and_leavers_since_a_date()
         {
             using var cn = new MySqlConnection(configuracion.datAQCC);
-            var (alta, baja, vieja) = ("A" + marca.Substring(5, 12), "B" + marca.Substring(5, 12), "V" + marca.Substring(5, 12));
+            var (alta, baja, vieja) = ("A" + prefijo.Substring(5, 12), "B" + prefijo.Substring(5, 12), "V" + prefijo.Substring(5, 12));
             try
             {
                 cn.Execute(@"INSERT INTO V_SIS_USUARIOS (CODIGO, NOMBRE, MAIL, ALTA, BAJA, ACTIVO) VALUES

@@ -10,7 +10,7 @@ using Syncfusion.WinForms.Input;
 namespace appSistemas.Tests
 {
     /// <summary>
-    /// Shipments (issue 12): the list opened from the menu, a new shipment through the centre picker, the read-only
+    /// Shipments: the list opened from the menu, a new shipment through the centre picker, the read-only
     /// sheet, Delete and the row colours. Each test's shipments carry its own material text and are removed after.
     /// </summary>
     [Collection("db")]

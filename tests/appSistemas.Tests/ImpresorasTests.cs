@@ -11,7 +11,7 @@ using Syncfusion.WinForms.DataGrid;
 namespace appSistemas.Tests
 {
     /// <summary>
-    /// Printers (issue 11): the list opened from the menu, the printer file from its New and Edit, and Delete.
+    /// Printers: the list opened from the menu, the printer file from its New and Edit, and Delete.
     /// Each test makes its own printer brand with two models (in the cache, as the start loads it) and removes it.
     /// </summary>
     [Collection("db")]
@@ -25,9 +25,9 @@ namespace appSistemas.Tests
             using (var cn = Ui.Conexion())
             {
                 idMarca = cn.ExecuteScalar<int>("INSERT INTO marcas (Marca, impresora) VALUES (@marca, 1); SELECT LAST_INSERT_ID();", new { marca });
-                const string modelo = "INSERT INTO modelos (IdMarca, Modelo, impresora) VALUES (@idMarca, @m, 1); SELECT LAST_INSERT_ID();";
-                idModeloA = cn.ExecuteScalar<int>(modelo, new { idMarca, m = marca + "-A" });
-                idModeloB = cn.ExecuteScalar<int>(modelo, new { idMarca, m = marca + "-B" });
+                const string sqlModelo = "INSERT INTO modelos (IdMarca, Modelo, impresora) VALUES (@idMarca, @m, 1); SELECT LAST_INSERT_ID();";
+                idModeloA = cn.ExecuteScalar<int>(sqlModelo, new { idMarca, m = marca + "-A" });
+                idModeloB = cn.ExecuteScalar<int>(sqlModelo, new { idMarca, m = marca + "-B" });
             }
             Ui.RecargarCache();
         }

@@ -12,26 +12,26 @@ using Syncfusion.WinForms.DataGrid;
 namespace appSistemas.Tests
 {
     /// <summary>
-    /// Computers (issue 9): the list, the computer's file and its movements, opened from the menu as the user
+    /// Computers: the list, the computer's file and its movements, opened from the menu as the user
     /// does, on a brand, models and users of the test's own (removed afterwards).
     /// </summary>
     [Collection("db")]
     public class OrdenadoresTests : IDisposable
     {
-        private readonly string m = "zt" + Guid.NewGuid().ToString("N").Substring(0, 10);
+        private readonly string prefijo = "zt" + Guid.NewGuid().ToString("N").Substring(0, 10);
         private readonly int marca, modelo, otroModelo, ana, bea;
 
         public OrdenadoresTests()
         {
             using var cn = Ui.Conexion();
-            marca = cn.ExecuteScalar<int>("INSERT INTO marcas (Marca, ordenador) VALUES (@m, 1); SELECT LAST_INSERT_ID();", new { m });
+            marca = cn.ExecuteScalar<int>("INSERT INTO marcas (Marca, ordenador) VALUES (@prefijo, 1); SELECT LAST_INSERT_ID();", new { prefijo });
             string sql = "INSERT INTO modelos (IdMarca, Modelo, ordenador) VALUES (@marca, @n, 1); SELECT LAST_INSERT_ID();";
-            modelo = cn.ExecuteScalar<int>(sql, new { marca, n = m + "-M1" });
-            otroModelo = cn.ExecuteScalar<int>(sql, new { marca, n = m + "-M2" });
-            cn.Execute("INSERT INTO modelos (IdMarca, Modelo, impresora) VALUES (@marca, @n, 1)", new { marca, n = m + "-Impresora" });
+            modelo = cn.ExecuteScalar<int>(sql, new { marca, n = prefijo + "-M1" });
+            otroModelo = cn.ExecuteScalar<int>(sql, new { marca, n = prefijo + "-M2" });
+            cn.Execute("INSERT INTO modelos (IdMarca, Modelo, impresora) VALUES (@marca, @n, 1)", new { marca, n = prefijo + "-Impresora" });
             sql = "INSERT INTO usuarios (CodEmpleado, Nombre, Estado, Departamento) VALUES ('ZT', @n, 1, @d); SELECT LAST_INSERT_ID();";
-            ana = cn.ExecuteScalar<int>(sql, new { n = m + " Ana", d = 1 });
-            bea = cn.ExecuteScalar<int>(sql, new { n = m + " Bea", d = 3 });
+            ana = cn.ExecuteScalar<int>(sql, new { n = prefijo + " Ana", d = 1 });
+            bea = cn.ExecuteScalar<int>(sql, new { n = prefijo + " Bea", d = 3 });
             Ui.RecargarCache();
         }
 
@@ -40,7 +40,7 @@ namespace appSistemas.Tests
             using var cn = Ui.Conexion();
             cn.Execute(@"DELETE v FROM movordenador v JOIN ordenadores o ON o.Id = v.Ordenador WHERE o.Marca = @marca;
                 DELETE FROM ordenadores WHERE Marca = @marca; DELETE FROM modelos WHERE IdMarca = @marca;
-                DELETE FROM marcas WHERE Id = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@m, '%');", new { marca, m });
+                DELETE FROM marcas WHERE Id = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@prefijo, '%');", new { marca, prefijo });
             Ui.RecargarCache();
         }
 
@@ -49,7 +49,7 @@ namespace appSistemas.Tests
         {
             using var cn = Ui.Conexion();
             int id = cn.ExecuteScalar<int>(@"INSERT INTO ordenadores (CodOrdenador, RAM, NSerie, TipoOrdenador, Marca, Modelo)
-                VALUES (@codigo, '8GB', @m, 1, @marca, @modelo); SELECT LAST_INSERT_ID();", new { codigo, m, marca, modelo });
+                VALUES (@codigo, '8GB', @prefijo, 1, @marca, @modelo); SELECT LAST_INSERT_ID();", new { codigo, prefijo, marca, modelo });
             if (tipoMov != null)
                 cn.Execute(@"INSERT INTO movordenador (Ordenador, Fecha, TipoMovimiento, FechaMov, Usuario, CodOrdenador, activo)
                     VALUES (@id, CURDATE(), @tipoMov, CURDATE(), @usuario, @codigo, 1)", new { id, tipoMov, usuario, codigo });
@@ -70,12 +70,12 @@ namespace appSistemas.Tests
         [Fact]
         public void List_shows_holder_state_centre_and_colour_and_Last_selects_the_last_record()
         {
-            int id = ordenador("Reserva", ana, "PC-" + m);
+            int id = ordenador("Reserva", ana, "PC-" + prefijo);
             Ui.Run(() =>
             {
                 var (lista, grid) = abrirLista(id);
                 var o = fila(grid, id);
-                Assert.Equal(("PC-" + m, "Reserva", m + " Ana", m + "-M1"), (o.CodOrdenador, o.estadoactual, o.usuario, o.ModeloNavigation.Modelo));
+                Assert.Equal(("PC-" + prefijo, "Reserva", prefijo + " Ana", prefijo + "-M1"), (o.CodOrdenador, o.estadoactual, o.usuario, o.ModeloNavigation.Modelo));
                 // The real grid reads the mapped property by its exact name (the stand-in would also match "Centro").
                 var centro = grid.Columns.First(c => c.HeaderText == "Centro");
                 Assert.Equal("INF", typeof(dtoOrdenadores).GetProperty(centro.MappingName)?.GetValue(o));
@@ -94,20 +94,20 @@ namespace appSistemas.Tests
                 var (lista, grid) = abrirLista(ordenador());
                 EquiposUi.AlAbrir<frmOrdenador>(f =>
                 {
-                    Ui.Campo<mcTextBox>(f, "txtNoSerie").Text = m;
+                    Ui.Campo<mcTextBox>(f, "txtNoSerie").Text = prefijo;
                     Ui.Campo<mcComboBox>(f, "cboTipoOrdenador").Text = "Portátil";
                     var modelos = Ui.Campo<mcComboBox>(f, "cboModelo");
-                    Ui.Campo<mcComboBox>(f, "cboMarca").Text = m;
-                    Assert.Equal(new[] { m + "-M1", m + "-M2" }, ((IEnumerable<dtoModelos>)modelos.DataSource).Select(x => x.Modelo));
+                    Ui.Campo<mcComboBox>(f, "cboMarca").Text = prefijo;
+                    Assert.Equal(new[] { prefijo + "-M1", prefijo + "-M2" }, ((IEnumerable<dtoModelos>)modelos.DataSource).Select(x => x.Modelo));
 
                     f.btnGuardar.PerformClick();
                     Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("Error al grabar datos")));
-                    modelos.Text = m + "-M2";
+                    modelos.Text = prefijo + "-M2";
                     f.btnGuardar.PerformClick();
                     Ui.Esperar(() => f.DialogResult == DialogResult.OK);
                 });
                 EquiposUi.Tecla(lista, Keys.N);
-                Ui.Esperar(() => (grid.DataSource as IEnumerable<dtoOrdenadores>).Any(o => o.ModeloNavigation.Modelo == m + "-M2"));
+                Ui.Esperar(() => (grid.DataSource as IEnumerable<dtoOrdenadores>).Any(o => o.ModeloNavigation.Modelo == prefijo + "-M2"));
             });
             Assert.Equal(1, EquiposUi.Contar("SELECT COUNT(*) FROM ordenadores WHERE Modelo = @otroModelo", new { otroModelo }));
         }
@@ -122,7 +122,7 @@ namespace appSistemas.Tests
                 EquiposUi.AlAbrir<frmOrdenador>(f =>
                 {
                     var ram = Ui.Campo<mcTextBox>(f, "txtRAM");
-                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtUsuario").Text == m + " Ana");
+                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtUsuario").Text == prefijo + " Ana");
                     Assert.True(ram.ReadOnly);
                     f.btnEditar.PerformClick();
                     Ui.Esperar(() => f.btnGuardar.Visible && !ram.ReadOnly);
@@ -186,7 +186,7 @@ namespace appSistemas.Tests
         [Fact]
         public void Ctrl_S_records_a_movement_with_a_picked_user_that_becomes_the_active_one_and_the_list_shows_the_new_holder()
         {
-            int id = ordenador("Entrega", ana, "PC-" + m);
+            int id = ordenador("Entrega", ana, "PC-" + prefijo);
             Ui.Run(() =>
             {
                 var (lista, grid) = abrirLista(id);
@@ -194,21 +194,21 @@ namespace appSistemas.Tests
                 {
                     Ui.Campo<mcComboBox>(f, "cboTipoMov").Text = "Entrega";
                     Ui.Campo<mcDateTimePicker>(f, "dtFechaDev").Value = DateTime.Today;
-                    Ui.Campo<mcTextBox>(f, "txtCodOrdenador").Text = "PC-" + m + "B";
-                    EquiposUi.ElegirUsuario(f, m + " Bea");
+                    Ui.Campo<mcTextBox>(f, "txtCodOrdenador").Text = "PC-" + prefijo + "B";
+                    EquiposUi.ElegirUsuario(f, prefijo + " Bea");
                     f.btnSave.PerformClick();
                     Ui.Esperar(() => movs.RowCount == 3 && !f.btnSave.Visible);
                     Assert.Equal(new[] { (bea, true), (ana, false) }, ((IEnumerable<dtoMovOrdenador>)movs.DataSource).Select(v => (v.Usuario.Value, v.activo)));
                 });
-                Ui.Esperar(() => fila(grid, id)?.usuario == m + " Bea");
-                Assert.Equal(("PC-" + m + "B").ToUpper(), fila(grid, id).CodOrdenador.ToUpper());
+                Ui.Esperar(() => fila(grid, id)?.usuario == prefijo + " Bea");
+                Assert.Equal(("PC-" + prefijo + "B").ToUpper(), fila(grid, id).CodOrdenador.ToUpper());
             });
         }
 
         [Fact]
         public void The_history_keeps_the_clicked_movement_and_Cancelar_shows_the_newest_again()
         {
-            int id = ordenador("Entrega", ana, "PC-" + m);
+            int id = ordenador("Entrega", ana, "PC-" + prefijo);
             using (var cn = Ui.Conexion())
                 cn.Execute(@"UPDATE movordenador SET activo = 0 WHERE Ordenador = @id; INSERT INTO movordenador (Ordenador, Fecha, TipoMovimiento, FechaMov, Averia, activo)
                     VALUES (@id, CURDATE(), 'Averiado', CURDATE(), 'pantalla', 1)", new { id });
@@ -220,7 +220,7 @@ namespace appSistemas.Tests
                     Ui.Esperar(() => movs.RowCount == 3 && f.btnNew.Visible);
                     var entrega = ((IEnumerable<dtoMovOrdenador>)movs.DataSource).Last();
                     EquiposUi.Pulsar(movs, entrega);
-                    Assert.Equal((m + " Ana", entrega), (Ui.Campo<mcTextBox>(f, "txtUsuario").Text, movs.SelectedItem));
+                    Assert.Equal((prefijo + " Ana", entrega), (Ui.Campo<mcTextBox>(f, "txtUsuario").Text, movs.SelectedItem));
                     f.btnNew.PerformClick();
                     f.btnCancel.PerformClick();
                     Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtAveria").Text == "pantalla");
@@ -247,69 +247,6 @@ namespace appSistemas.Tests
                 });
             });
             Assert.Equal(1, EquiposUi.Contar("SELECT COUNT(*) FROM movordenador WHERE Ordenador = @id", new { id }));
-        }
-    }
-
-    /// <summary>Steps shared by the computer and phone tests.</summary>
-    internal static class EquiposUi
-    {
-        public static int Contar(string sql, object param)
-        {
-            using var cn = Ui.Conexion();
-            return cn.ExecuteScalar<int>(sql, param);
-        }
-
-        private static Exception fallo;
-
-        /// <summary>Ui.AlAbrir whose failing steps close the dialog; the Tecla, Pulsar or ElegirUsuario that opened it throws the failure.</summary>
-        public static void AlAbrir<T>(Action<T> pasos) where T : Form => Ui.AlAbrir<T>(f =>
-        {
-            try { pasos(f); }
-            catch (Exception e) { fallo ??= e; f.Close(); }
-        });
-
-        private static void comprobar()
-        {
-            var e = fallo;
-            fallo = null;
-            if (e != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e).Throw();
-        }
-
-        /// <summary>Ctrl plus the key on a list, as the form's key handler gets it.</summary>
-        public static void Tecla(Form lista, Keys tecla)
-        {
-            Ui.Llamar(lista, "frmBaseLista_KeyDown", lista, new KeyEventArgs(Keys.Control | tecla));
-            comprobar();
-        }
-
-        private static DataGridViewRow Fila(SfDataGrid grid, object item) =>
-            Ui.Campo<DataGridView>(grid, "grid").Rows.Cast<DataGridViewRow>().First(r => r.Tag == item);
-
-        /// <summary>Selects the row of the item and clicks (or double-clicks) it; the phones list takes the row when it repaints.</summary>
-        public static void Pulsar(SfDataGrid grid, object item, bool doble = false)
-        {
-            grid.SelectedIndex = Ui.Campo<List<object>>(grid, "records").IndexOf(item);
-            var fila = Fila(grid, item);
-            Ui.Pausa(100);
-            Ui.Llamar(fila.DataGridView, doble ? "OnCellDoubleClick" : "OnCellClick", new DataGridViewCellEventArgs(0, fila.Index));
-            comprobar();
-        }
-
-        /// <summary>The colour the screen gave the item's row when it was painted.</summary>
-        public static Color Color(SfDataGrid grid, object item) => Ui.Campo<Color[]>(grid, "rowColors")[Fila(grid, item).Index];
-
-        /// <summary>Presses the movement form's user button and accepts the named user in the picker.</summary>
-        public static void ElegirUsuario(Form movimiento, string nombre)
-        {
-            AlAbrir<frmSelUsuario>(s =>
-            {
-                var usuarios = Ui.Campo<SfDataGrid>(s, "sfDgLista");
-                Ui.Esperar(() => (usuarios.DataSource as IEnumerable<dtoUsuarios>)?.Any(u => u.Nombre == nombre) == true);
-                Pulsar(usuarios, ((IEnumerable<dtoUsuarios>)usuarios.DataSource).First(u => u.Nombre == nombre), doble: true);
-            });
-            Ui.Campo<mcButton>(movimiento, "btnSelUser").PerformClick();
-            comprobar();
-            Ui.Esperar(() => Ui.Campo<mcTextBox>(movimiento, "txtUsuario").Text == nombre);
         }
     }
 }

@@ -1,5 +1,6 @@
 using appSistemas.CustomClass;
 using appSistemas.Formularios;
+using Configuracion;
 using Dapper;
 using Datos.DTOs.Informatica;
 using Syncfusion.WinForms.DataGrid;
@@ -7,27 +8,27 @@ using Syncfusion.WinForms.DataGrid;
 namespace appSistemas.Tests
 {
     /// <summary>
-    /// Phones (issue 10): the list, the phone's file and its movements, opened from the menu as the user does,
+    /// Phones: the list, the phone's file and its movements, opened from the menu as the user does,
     /// on a phone brand, a WIFI brand, their models and users of the test's own (removed afterwards).
     /// </summary>
     [Collection("db")]
     public class TelefonosTests : IDisposable
     {
-        private readonly string m = "zt" + Guid.NewGuid().ToString("N").Substring(0, 10);
+        private readonly string prefijo = "zt" + Guid.NewGuid().ToString("N").Substring(0, 10);
         private readonly int movil, wifi, modelo, ana, bea;
 
         public TelefonosTests()
         {
             using var cn = Ui.Conexion();
             string sql = "INSERT INTO marcas (Marca, telefono, TipoTel) VALUES (@n, 1, @t); SELECT LAST_INSERT_ID();";
-            movil = cn.ExecuteScalar<int>(sql, new { n = m + "-movil", t = 1 });
-            wifi = cn.ExecuteScalar<int>(sql, new { n = m + "-wifi", t = 2 });
+            movil = cn.ExecuteScalar<int>(sql, new { n = prefijo + "-movil", t = (int)enmTipoTel.MOVIL });
+            wifi = cn.ExecuteScalar<int>(sql, new { n = prefijo + "-wifi", t = (int)enmTipoTel.WIFI });
             sql = "INSERT INTO modelos (IdMarca, Modelo, telefono) VALUES (@marca, @n, 1); SELECT LAST_INSERT_ID();";
-            modelo = cn.ExecuteScalar<int>(sql, new { marca = movil, n = m + "-A54" });
-            cn.Execute(sql, new { marca = wifi, n = m + "-U6" });
+            modelo = cn.ExecuteScalar<int>(sql, new { marca = movil, n = prefijo + "-A54" });
+            cn.Execute(sql, new { marca = wifi, n = prefijo + "-U6" });
             sql = "INSERT INTO usuarios (CodEmpleado, Nombre, Estado) VALUES ('ZT', @n, 1); SELECT LAST_INSERT_ID();";
-            ana = cn.ExecuteScalar<int>(sql, new { n = m + " Ana" });
-            bea = cn.ExecuteScalar<int>(sql, new { n = m + " Bea" });
+            ana = cn.ExecuteScalar<int>(sql, new { n = prefijo + " Ana" });
+            bea = cn.ExecuteScalar<int>(sql, new { n = prefijo + " Bea" });
             Ui.RecargarCache();
         }
 
@@ -36,7 +37,7 @@ namespace appSistemas.Tests
             using var cn = Ui.Conexion();
             cn.Execute(@"DELETE v FROM movtelefono v JOIN telefonos t ON t.Id = v.Telefono WHERE t.Marca IN (@movil, @wifi);
                 DELETE FROM telefonos WHERE Marca IN (@movil, @wifi); DELETE FROM modelos WHERE IdMarca IN (@movil, @wifi);
-                DELETE FROM marcas WHERE Id IN (@movil, @wifi); DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@m, '%');", new { movil, wifi, m });
+                DELETE FROM marcas WHERE Id IN (@movil, @wifi); DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@prefijo, '%');", new { movil, wifi, prefijo });
             Ui.RecargarCache();
         }
 
@@ -45,7 +46,7 @@ namespace appSistemas.Tests
         {
             using var cn = Ui.Conexion();
             int id = cn.ExecuteScalar<int>(@"INSERT INTO telefonos (TipoTelefono, Marca, Modelo, Imei, MemInterna, Comentarios)
-                VALUES (1, @movil, @modelo, @m, '128GB', 'nota'); SELECT LAST_INSERT_ID();", new { movil, modelo, m });
+                VALUES (1, @movil, @modelo, @prefijo, '128GB', 'nota'); SELECT LAST_INSERT_ID();", new { movil, modelo, prefijo });
             if (usuario != null) entregar(id, usuario.Value);
             return id;
         }
@@ -76,7 +77,7 @@ namespace appSistemas.Tests
             {
                 var (_, grid) = abrirLista(id);
                 var t = fila(grid, id);
-                Assert.Equal(("MOVIL", m + "-movil", m + "-A54", m + " Ana", "Entrega"),
+                Assert.Equal(("MOVIL", prefijo + "-movil", prefijo + "-A54", prefijo + " Ana", "Entrega"),
                     (t.TipoTelefonoNavigation.TipoTelefono, t.MarcaNavigation.Marca, t.ModeloNavigation.Modelo, t.usuario, t.estadoactual));
             });
         }
@@ -90,25 +91,25 @@ namespace appSistemas.Tests
                 var (_, grid) = abrirLista(id);
                 EquiposUi.AlAbrir<frmTelefono>(f =>
                 {
-                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtUsuario").Text == m + " Ana");
+                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtUsuario").Text == prefijo + " Ana");
                     f.btnNuevo.PerformClick();
                     Assert.Equal(new[] { "", "", "" }, new[] { "txtMemInterna", "txtComentarios", "txtUsuario" }.Select(c => Ui.Campo<mcTextBox>(f, c).Text));
 
                     Ui.Campo<mcComboBox>(f, "cboTipoTelefono").Text = "WIFI";
                     var marcas = (IEnumerable<dtoMarcas>)Ui.Campo<mcComboBox>(f, "cboMarca").DataSource;
-                    Assert.True(marcas.All(x => x.TipoTel == 2) && marcas.Any(x => x.Id == wifi));
-                    Ui.Campo<mcComboBox>(f, "cboMarca").Text = m + "-wifi";
+                    Assert.True(marcas.All(x => x.TipoTel == (int)enmTipoTel.WIFI) && marcas.Any(x => x.Id == wifi));
+                    Ui.Campo<mcComboBox>(f, "cboMarca").Text = prefijo + "-wifi";
                     f.btnGuardar.PerformClick();
                     Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("Error al grabar datos")));
 
                     var modelos = Ui.Campo<mcComboBox>(f, "cboModelo");
-                    Assert.Equal(new[] { m + "-U6" }, ((IEnumerable<dtoModelos>)modelos.DataSource).Select(x => x.Modelo));
-                    modelos.Text = m + "-U6";
+                    Assert.Equal(new[] { prefijo + "-U6" }, ((IEnumerable<dtoModelos>)modelos.DataSource).Select(x => x.Modelo));
+                    modelos.Text = prefijo + "-U6";
                     f.btnGuardar.PerformClick();
                     Ui.Esperar(() => f.DialogResult == DialogResult.OK);
                 });
                 EquiposUi.Pulsar(grid, fila(grid, id), doble: true);
-                Ui.Esperar(() => (grid.DataSource as IEnumerable<dtoTelefonos>).Any(t => t.Marca == wifi && t.ModeloNavigation.Modelo == m + "-U6"));
+                Ui.Esperar(() => (grid.DataSource as IEnumerable<dtoTelefonos>).Any(t => t.Marca == wifi && t.ModeloNavigation.Modelo == prefijo + "-U6"));
             });
         }
 
@@ -122,12 +123,12 @@ namespace appSistemas.Tests
                 EquiposUi.AlAbrir<frmTelefono>(f =>
                 {
                     var usuario = Ui.Campo<mcTextBox>(f, "txtUsuario");
-                    Ui.Esperar(() => usuario.Text == m + " Ana");
+                    Ui.Esperar(() => usuario.Text == prefijo + " Ana");
                     Ui.Pausa(3200);
                     entregar(id, bea);
                     f.btnEditar.PerformClick();
-                    Ui.Esperar(() => usuario.Text == m + " Bea");
-                    Ui.Campo<mcTextBox>(f, "txtImei").Text = "IMEI" + m;
+                    Ui.Esperar(() => usuario.Text == prefijo + " Bea");
+                    Ui.Campo<mcTextBox>(f, "txtImei").Text = "IMEI" + prefijo;
                     // A comment added after typing in the box keeps what was typed.
                     Ui.Campo<mcTextBox>(f, "txtComentarios").Text = "nota editada";
                     Ui.AlAbrir<frmComentario>(c =>
@@ -140,7 +141,7 @@ namespace appSistemas.Tests
                     Ui.Esperar(() => f.DialogResult == DialogResult.OK);
                 });
                 EquiposUi.Pulsar(grid, fila(grid, id), doble: true);
-                Ui.Esperar(() => fila(grid, id)?.Imei?.ToUpper() == ("IMEI" + m).ToUpper() && fila(grid, id).usuario == m + " Bea");
+                Ui.Esperar(() => fila(grid, id)?.Imei?.ToUpper() == ("IMEI" + prefijo).ToUpper() && fila(grid, id).usuario == prefijo + " Bea");
             });
             Assert.Equal(1, EquiposUi.Contar("SELECT COUNT(*) FROM telefonos WHERE Id = @id AND Comentarios LIKE 'nota editada%cargador%'", new { id }));
         }
@@ -159,10 +160,10 @@ namespace appSistemas.Tests
                     Ui.Esperar(() => movs.RowCount == 3 && f.btnNew.Visible);
                     var deAna = ((IEnumerable<dtoMovTelefono>)movs.DataSource).Last();
                     EquiposUi.Pulsar(movs, deAna);
-                    Assert.Equal((m + " Ana", deAna), (Ui.Campo<mcTextBox>(f, "txtUsuario").Text, movs.SelectedItem));
+                    Assert.Equal((prefijo + " Ana", deAna), (Ui.Campo<mcTextBox>(f, "txtUsuario").Text, movs.SelectedItem));
                     f.btnNew.PerformClick();
                     f.btnCancel.PerformClick();
-                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtUsuario").Text == m + " Bea");
+                    Ui.Esperar(() => Ui.Campo<mcTextBox>(f, "txtUsuario").Text == prefijo + " Bea");
                     f.Close();
                 });
                 EquiposUi.Pulsar(grid, fila(grid, id));
@@ -224,13 +225,13 @@ namespace appSistemas.Tests
             {
                 nuevoMovimiento(id, (f, movs) =>
                 {
-                    EquiposUi.ElegirUsuario(f, m + " Bea");
+                    EquiposUi.ElegirUsuario(f, prefijo + " Bea");
                     f.btnSave.PerformClick();
                     Ui.Esperar(() => movs.RowCount == 3 && !f.btnSave.Visible);
                     Assert.Equal(new[] { (bea, true), (ana, false) }, ((IEnumerable<dtoMovTelefono>)movs.DataSource).Select(v => (v.Usuario.Value, v.activo)));
                 });
                 var grid = Ui.Campo<SfDataGrid>(Application.OpenForms.OfType<frmListaTelefonos>().First(), "sfDgListaTelefonos");
-                Ui.Esperar(() => fila(grid, id)?.usuario == m + " Bea");
+                Ui.Esperar(() => fila(grid, id)?.usuario == prefijo + " Bea");
             });
         }
     }

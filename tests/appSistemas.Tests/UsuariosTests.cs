@@ -15,13 +15,13 @@ using Syncfusion.Windows.Forms.Tools;
 namespace appSistemas.Tests
 {
     /// <summary>
-    /// Users (issue 8): the list opened from the menu, the user's file, the AQCC import, the managers and
+    /// Users: the list opened from the menu, the user's file, the AQCC import, the managers and
     /// the picker. Each test adds its users (names starting with its mark) and removes them.
     /// </summary>
     [Collection("db")]
     public class UsuariosTests
     {
-        private readonly string marca = "zzu" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        private readonly string prefijo = "zzu" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         private static T db<T>(Func<MySqlConnection, T> accion)
         {
@@ -33,13 +33,13 @@ namespace appSistemas.Tests
             bool gerente = false, bool supervisor = false, int? idGerente = null) => db(cn => cn.ExecuteScalar<int>(
             "INSERT INTO usuarios (CodEmpleado, Nombre, Estado, idTipoUsuario, Departamento, Zona, Gerente, SupervisorJV, IdGerente, Email, FechaUltAct) " +
             "VALUES (@cod, @nombre, @estado, @tipo, @dep, @zona, @gerente, @supervisor, @idGerente, @email, CURDATE()); SELECT LAST_INSERT_ID();",
-            new { cod = cod ?? "ZU" + nombre, nombre = $"{marca} {nombre}", estado, tipo, dep, zona, gerente, supervisor, idGerente, email = $"{nombre}@{marca}.local" }));
+            new { cod = cod ?? "ZU" + nombre, nombre = $"{prefijo} {nombre}", estado, tipo, dep, zona, gerente, supervisor, idGerente, email = $"{nombre}@{prefijo}.local" }));
 
         private void limpiar() => db(cn => cn.Execute(
-            @"DELETE m FROM movordenador m JOIN ordenadores o ON o.Id = m.Ordenador WHERE o.NSerie = @marca; DELETE FROM ordenadores WHERE NSerie = @marca;
-            DELETE m FROM movtelefono m JOIN telefonos t ON t.Id = m.Telefono WHERE t.NoSerie = @marca; DELETE FROM telefonos WHERE NoSerie = @marca;
-            DELETE FROM modelos WHERE Modelo = @marca; DELETE FROM marcas WHERE Marca = @marca; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@marca, '%');",
-            new { marca }));
+            @"DELETE m FROM movordenador m JOIN ordenadores o ON o.Id = m.Ordenador WHERE o.NSerie = @prefijo; DELETE FROM ordenadores WHERE NSerie = @prefijo;
+            DELETE m FROM movtelefono m JOIN telefonos t ON t.Id = m.Telefono WHERE t.NoSerie = @prefijo; DELETE FROM telefonos WHERE NoSerie = @prefijo;
+            DELETE FROM modelos WHERE Modelo = @prefijo; DELETE FROM marcas WHERE Marca = @prefijo; DELETE FROM usuarios WHERE Nombre LIKE CONCAT(@prefijo, '%');",
+            new { prefijo }));
 
         private static dtoUsuarios leer(int id) => db(cn => cn.QueryFirst<dtoUsuarios>("SELECT * FROM usuarios WHERE Id = @id", new { id }));
 
@@ -108,14 +108,14 @@ namespace appSistemas.Tests
                 int id = usuario("Ficha", tipo: 1, dep: 1, zona: 1), otro = usuario("Otro");
                 db(cn =>
                 {
-                    int ma = cn.ExecuteScalar<int>("INSERT INTO marcas (Marca, telefono, ordenador) VALUES (@marca, 1, 1); SELECT LAST_INSERT_ID();", new { marca });
-                    int mo = cn.ExecuteScalar<int>("INSERT INTO modelos (IdMarca, Modelo, telefono, ordenador) VALUES (@ma, @marca, 1, 1); SELECT LAST_INSERT_ID();", new { ma, marca });
+                    int idMarca = cn.ExecuteScalar<int>("INSERT INTO marcas (Marca, telefono, ordenador) VALUES (@prefijo, 1, 1); SELECT LAST_INSERT_ID();", new { prefijo });
+                    int idModelo = cn.ExecuteScalar<int>("INSERT INTO modelos (IdMarca, Modelo, telefono, ordenador) VALUES (@idMarca, @prefijo, 1, 1); SELECT LAST_INSERT_ID();", new { idMarca, prefijo });
                     return cn.Execute(
-                        @"INSERT INTO ordenadores (CodOrdenador, NSerie, TipoOrdenador, Marca, Modelo) VALUES ('PC-1', @marca, 2, @ma, @mo);
+                        @"INSERT INTO ordenadores (CodOrdenador, NSerie, TipoOrdenador, Marca, Modelo) VALUES ('PC-1', @prefijo, 2, @idMarca, @idModelo);
                         INSERT INTO movordenador (Ordenador, Fecha, TipoMovimiento, FechaMov, Usuario, CodOrdenador, activo) VALUES (LAST_INSERT_ID(), CURDATE(), 'Entrega', CURDATE(), @id, 'PC-1', 1);
-                        INSERT INTO telefonos (TipoTelefono, Marca, Modelo, Imei, NoSerie) VALUES (1, @ma, @mo, '351234', @marca);
+                        INSERT INTO telefonos (TipoTelefono, Marca, Modelo, Imei, NoSerie) VALUES (1, @idMarca, @idModelo, '351234', @prefijo);
                         INSERT INTO movtelefono (Telefono, Fecha, TipoMovimiento, FechaMov, Usuario, activo) VALUES (LAST_INSERT_ID(), CURDATE(), 'Entrega', CURDATE(), @id, 1);",
-                        new { marca, id, ma, mo });
+                        new { prefijo, id, idMarca, idModelo });
                 });
                 string titulo = null, ordenador = null, telefono = null;
                 Ui.Run(() =>
@@ -135,8 +135,8 @@ namespace appSistemas.Tests
                     Assert.Equal(id, (rejilla(lista).SelectedItem as dtoUsuarios)?.Id);
                 });
                 Assert.Equal($"Detalles del usuario  No. {id} -  ZUFicha", titulo);
-                Assert.Equal($"PC-1 Portátil {marca}", ordenador);
-                Assert.Equal($"351234 {marca}", telefono);
+                Assert.Equal($"PC-1 Portátil {prefijo}", ordenador);
+                Assert.Equal($"351234 {prefijo}", telefono);
             }
             finally { limpiar(); }
         }
@@ -158,7 +158,7 @@ namespace appSistemas.Tests
                     {
                         Ui.Esperar(() => f.Text.StartsWith("Editar datos"));
                         abierto = control<mcTextBox>(f, "txtNombre").Text;
-                        control<mcTextBox>(f, "txtNombre").Text = marca + " Cambiado";
+                        control<mcTextBox>(f, "txtNombre").Text = prefijo + " Cambiado";
                         control<mcTextBox>(f, "txtTelf1").Text = "981555000";
                         control<mcComboBox>(f, "cboZona").SelectedValue = 3;
                         control<mcComboBox>(f, "cboDepartamento").SelectedValue = 3;
@@ -168,9 +168,9 @@ namespace appSistemas.Tests
                     Ui.Esperar(() => enLista(lista).Any(u => u.Id == id && u.Telefono1 == "981555000"));
                     Ui.Esperar(() => Ui.Popups().Any(p => p.Contains("Cambios en datos de usuario  ZUEditar")));
                 });
-                Assert.Equal(marca + " Editar", abierto);
+                Assert.Equal(prefijo + " Editar", abierto);
                 var guardado = leer(id);
-                Assert.Equal((marca + " Cambiado", "981555000", (int?)3, 3), (guardado.Nombre, guardado.Telefono1, guardado.Zona, guardado.Departamento));
+                Assert.Equal((prefijo + " Cambiado", "981555000", (int?)3, 3), (guardado.Nombre, guardado.Telefono1, guardado.Zona, guardado.Departamento));
             }
             finally { limpiar(); }
         }
@@ -333,9 +333,9 @@ namespace appSistemas.Tests
         [Fact]
         public void A_hire_without_phones_in_a_department_without_location_is_saved_with_zeros_and_location_5()
         {
-            int dep = db(cn => cn.ExecuteScalar<int>("INSERT INTO departamentos (CodDepartamento, Nombre) VALUES (@marca, @marca); SELECT LAST_INSERT_ID();", new { marca }));
+            int dep = db(cn => cn.ExecuteScalar<int>("INSERT INTO departamentos (CodDepartamento, Nombre) VALUES (@prefijo, @prefijo); SELECT LAST_INSERT_ID();", new { prefijo }));
             var aqcc = new AqccDePrueba();
-            aqcc.cambios.Add(new dtoV_SIS_USUARIOS { CODIGO = marca, NOMBRE = marca + " Nueva", MAIL = $"nueva@{marca}.local", ACTIVO = true, TIPOEMPLEADO = "1", DEPARTAMENTO = marca });
+            aqcc.cambios.Add(new dtoV_SIS_USUARIOS { CODIGO = prefijo, NOMBRE = prefijo + " Nueva", MAIL = $"nueva@{prefijo}.local", ACTIVO = true, TIPOEMPLEADO = "1", DEPARTAMENTO = prefijo });
             try
             {
                 recargarCacheCompleta();
@@ -346,14 +346,14 @@ namespace appSistemas.Tests
                     Ui.Esperar(() => rejilla(lista).DataSource != null);
                     alAbrir<frmCambiosUsuarios>(f => Ui.Campo<Button>(f, "btnOk").PerformClick());
                     lista.btnGetFromDatabase.PerformClick();
-                    Ui.Esperar(() => enLista(lista).Any(u => u.CodEmpleado == marca));
+                    Ui.Esperar(() => enLista(lista).Any(u => u.CodEmpleado == prefijo));
                 });
-                var alta = db(cn => cn.QueryFirst<dtoUsuarios>("SELECT * FROM usuarios WHERE CodEmpleado = @marca", new { marca }));
+                var alta = db(cn => cn.QueryFirst<dtoUsuarios>("SELECT * FROM usuarios WHERE CodEmpleado = @prefijo", new { prefijo }));
                 Assert.Equal(("0", "0", "0", "0", dep, 5), (alta.Extension, alta.Telefono1, alta.ExtMovil, alta.Movil, alta.Departamento, alta.Localizacion));
             }
             finally
             {
-                db(cn => cn.Execute("DELETE FROM usuarios WHERE CodEmpleado = @marca; DELETE FROM departamentos WHERE Id = @dep", new { marca, dep }));
+                db(cn => cn.Execute("DELETE FROM usuarios WHERE CodEmpleado = @prefijo; DELETE FROM departamentos WHERE Id = @dep", new { prefijo, dep }));
                 recargarCacheCompleta();
             }
         }
@@ -378,7 +378,7 @@ namespace appSistemas.Tests
                     combo.SelectedValue = gerente;
                     ListView izq = control<ListView>(f, "lvJefesV"), der = control<ListView>(f, "lvJefesVS");
                     Func<ListView, string> nombres = lv => string.Join(",", lv.Items.Cast<ListViewItem>()
-                        .Where(i => i.Text.StartsWith(marca)).Select(i => i.Text.Substring(marca.Length + 1)));
+                        .Where(i => i.Text.StartsWith(prefijo)).Select(i => i.Text.Substring(prefijo.Length + 1)));
                     Assert.Equal(("Libre", "Asignado"), (nombres(izq), nombres(der)));
 
                     izq.Items.Cast<ListViewItem>().Single(i => i.Text.EndsWith("Libre")).Checked = true;
